@@ -1,0 +1,62 @@
+/*
+ * Mutable four-item container. Because it sits in namespace Garlavel, an unqualified Tuple<T1, T2,
+ * T3, T4> inside that namespace binds to this class rather than System.Tuple.
+ */
+using System;
+
+namespace Garlavel
+{
+    public class Tuple<T1, T2, T3, T4>
+    {
+        #region Members
+        private T1 fItem1;
+        private T2 fItem2;
+        private T3 fItem3;
+        private T4 fItem4;
+        #endregion
+
+        #region Properties
+        public T1 Item1
+        {
+            get { return fItem1; }
+            set { fItem1 = value; }
+        }
+
+        public T2 Item2
+        {
+            get { return fItem2; }
+            set { fItem2 = value; }
+        }
+
+        public T3 Item3
+        {
+            get { return fItem3; }
+            set { fItem3 = value; }
+        }
+
+        public T4 Item4
+        {
+            get { return fItem4; }
+            set { fItem4 = value; }
+        }
+        #endregion
+
+        #region Constructor
+        /// <summary>
+        /// Leaves every item at its default value, null for reference types and zero for numbers,
+        /// to be filled later through the setters.
+        /// </summary>
+        public Tuple()
+        {
+        }
+
+        public Tuple(T1 item1, T2 item2, T3 item3, T4 item4)
+        {
+            Item1 = item1;
+            Item2 = item2;
+            Item3 = item3;
+            Item4 = item4;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,12 @@
+namespace XtremeSuiteControls
+{
+    using System.Runtime.InteropServices;
+
+    [GuidAttribute("AEFC4FD4-A6AC-46F6-A791-69522EC9F482")]
+    public enum EditAlignment
+    {
+        xtpEditAlignLeft = 0,
+        xtpEditAlignRight = 1,
+        xtpEditAlignCenter = 2,
+    }
+}

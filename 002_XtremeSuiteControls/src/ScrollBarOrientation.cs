@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace XtremeSuiteControls
+{
+    [Guid("45452838-4700-44D7-844A-8E77479A2FF0")]
+    public enum ScrollBarOrientation
+    {
+        xtpScrollBarHorizontal,
+        xtpScrollBarVertical
+    }
+}

@@ -1,0 +1,12 @@
+namespace XtremeSuiteControls
+{
+	#pragma warning disable 1591
+	using System.ComponentModel;
+	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
+	using Microsoft.Win32;
+
+	[ComVisible(false)]
+	public delegate void _DListBoxEvents_OLESetDataEventHandler([MarshalAs(UnmanagedType.Interface)] DataObject Data, ref short DataFormat);
+}
+#pragma warning restore 1591

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace XtremeSuiteControls
+{
+    [ComVisible(false)]
+    public delegate void _DMonthCalendarEvents_ClickEventHandler();
+}

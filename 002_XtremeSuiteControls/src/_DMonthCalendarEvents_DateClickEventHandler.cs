@@ -1,0 +1,8 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace XtremeSuiteControls
+{
+    [ComVisible(false)]
+    public delegate void _DMonthCalendarEvents_DateClickEventHandler(DateTime DateClicked);
+}

@@ -1,0 +1,8 @@
+namespace XtremeSuiteControls
+{
+  using System.Runtime.CompilerServices;
+  using System.Runtime.InteropServices;
+
+  [ComVisible(false)]
+  public delegate void _DTrayIconEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+}

@@ -1,0 +1,7 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace XtremeCommandBars;
+
+[ComVisible(false)]
+public delegate void _DBackstageListBoxEvents_MouseUpEventHandler(short Button, short Shift, int x, int y);
