@@ -1,7 +1,6 @@
 namespace XtremeSuiteControls
 {
     using System;
-    using stdole;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;

@@ -51,7 +51,7 @@ namespace XtremeSuiteControls {
         }
         
         public void Dispose() {
-            this.Finalize();
+            // this.Finalize();
             System.GC.SuppressFinalize(this);
         }
 
@@ -519,7 +519,7 @@ namespace XtremeSuiteControls {
         }
         
         public void Dispose() {
-            this.Finalize();
+            // this.Finalize();
             System.GC.SuppressFinalize(this);
         }
 
@@ -751,7 +751,7 @@ namespace XtremeSuiteControls {
         }
         
         public void Dispose() {
-            this.Finalize();
+            // this.Finalize();
             System.GC.SuppressFinalize(this);
         }
 

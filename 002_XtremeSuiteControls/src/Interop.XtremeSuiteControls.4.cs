@@ -446,7 +446,7 @@ namespace XtremeSuiteControls {
         }
 
         public void Dispose() {
-            this.Finalize();
+            // this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -357,7 +357,7 @@ namespace XtremeSuiteControls
 
         public void Dispose()
         {
-            Finalize();
+            // Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -941,7 +941,7 @@ namespace XtremeSuiteControls
 
         public void Dispose()
         {
-            Finalize();
+            // Finalize();
             GC.SuppressFinalize(this);
         }
     }

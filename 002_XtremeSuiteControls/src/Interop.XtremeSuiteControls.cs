@@ -148,7 +148,7 @@ namespace XtremeSuiteControls {
         }
 
         public void Dispose() {
-            this.Finalize();
+            // this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -689,7 +689,7 @@ namespace XtremeSuiteControls {
         }
 
         public void Dispose() {
-            this.Finalize();
+            // this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

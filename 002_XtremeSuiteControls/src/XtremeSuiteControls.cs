@@ -750,7 +750,7 @@ namespace XtremeSuiteControls
 
         public void Dispose()
         {
-            Finalize();
+            // Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }

@@ -622,7 +622,7 @@ namespace XtremeSuiteControls
     
     public void Dispose()
     {
-      this.Finalize();
+      // this.Finalize();
       GC.SuppressFinalize(this);
     }
   }

@@ -365,7 +365,7 @@ namespace XtremeSuiteControls
 
         public void Dispose()
         {
-            Finalize();
+            // Finalize();
             GC.SuppressFinalize(this);
         }
     }

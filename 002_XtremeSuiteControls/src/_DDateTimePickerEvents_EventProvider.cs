@@ -227,7 +227,7 @@ namespace XtremeSuiteControls
 
         public void Dispose()
         {
-            Finalize();
+            // Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -621,7 +621,7 @@ namespace XtremeSuiteControls {
             m_ConnectionPointContainer = (IConnectionPointContainer)(objPtr);
         }
         public void Dispose () {
-            Finalize();
+            // Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -991,7 +991,7 @@ namespace XtremeSuiteControls
 
         public void Dispose()
         {
-            Finalize();
+            // Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -162,7 +162,7 @@ namespace XtremeSuiteControls
 
         public void Dispose()
         {
-            Finalize();
+            // Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -633,7 +633,7 @@ namespace XtremeSuiteControls
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            // this.Finalize();
             GC.SuppressFinalize(this);
         }
     }

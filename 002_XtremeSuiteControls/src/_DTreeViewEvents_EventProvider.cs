@@ -1340,7 +1340,7 @@ namespace XtremeSuiteControls
 		/// </summary>
 		public  void  Dispose()
 		{
-			Finalize();
+			// Finalize();
 			// This call comes after Finalize, so the finalizer stays registered if Finalize throws
 			// first.
 			System.GC.SuppressFinalize(this);

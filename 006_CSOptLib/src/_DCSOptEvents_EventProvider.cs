@@ -569,7 +569,7 @@ namespace CSOptLib
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            // this.Finalize();
             // Stops the garbage collector from running the finalizer again after the explicit call
             // above.
             System.GC.SuppressFinalize(this);

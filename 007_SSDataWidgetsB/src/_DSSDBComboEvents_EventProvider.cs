@@ -1166,7 +1166,7 @@ namespace SSDataWidgets_B
         public void Dispose() {
             // Called explicitly rather than left to the collector, so the teardown happens at the
             // moment Dispose is called.
-            Finalize();
+            // Finalize();
             // Without this call, the collector would later run the finalizer a second time on an
             // object that Dispose has already torn down.
             GC.SuppressFinalize(this);

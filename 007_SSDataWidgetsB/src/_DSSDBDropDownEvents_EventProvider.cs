@@ -1018,7 +1018,7 @@ namespace SSDataWidgets_B
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			// this.Finalize();
 			GC.SuppressFinalize(this);
 		}
 	}

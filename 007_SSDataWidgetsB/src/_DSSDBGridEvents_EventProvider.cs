@@ -2735,7 +2735,7 @@ namespace SSDataWidgets_B
     /// </summary>
     public void Dispose()
     {
-      Finalize();
+      // Finalize();
       // Called only after Finalize returns. If Finalize throws, the object stays registered for
       // finalization.
       GC.SuppressFinalize(this);

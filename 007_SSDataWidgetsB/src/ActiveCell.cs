@@ -1,0 +1,10 @@
+namespace SSDataWidgets_B
+{
+    using System.Runtime.InteropServices;
+    
+    
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface ActiveCell
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace SSDataWidgets_B
+{
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImport()]
+    [Guid("A7A61120-0EAA-11D1-B22F-0000C08C00C4")]
+    public interface ssRowBuffer : ISSRowBuffer
+    {
+    }
+}
