@@ -385,7 +385,7 @@ namespace XtremeCommandBars
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            // this.Finalize();
             GC.SuppressFinalize(this);
         }
     }

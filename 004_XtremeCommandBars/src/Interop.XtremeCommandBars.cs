@@ -43,7 +43,7 @@ namespace XtremeCommandBars
 
 		public void Dispose()
 		{
-			this.Finalize();
+			// this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -421,7 +421,7 @@ namespace XtremeCommandBars
 
 		public void Dispose()
 		{
-			this.Finalize();
+			// this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -553,7 +553,7 @@ namespace XtremeCommandBars
 
 		public void Dispose()
 		{
-			this.Finalize();
+			// this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -767,7 +767,7 @@ namespace XtremeCommandBars
 
 		public void Dispose()
 		{
-			this.Finalize();
+			// this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 

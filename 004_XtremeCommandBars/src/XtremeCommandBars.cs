@@ -370,7 +370,7 @@ namespace XtremeCommandBars
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            // Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -715,7 +715,7 @@ namespace XtremeCommandBars
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            // Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }

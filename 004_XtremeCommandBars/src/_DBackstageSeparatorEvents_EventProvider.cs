@@ -34,7 +34,7 @@ namespace XtremeCommandBars
         public void Dispose()
         {
             // Runs Finalize now, then stops the garbage collector from calling it a second time.
-            this.Finalize();
+            // this.Finalize();
             GC.SuppressFinalize(this);
         }
     }

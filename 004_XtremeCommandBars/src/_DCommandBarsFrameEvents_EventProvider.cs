@@ -1444,7 +1444,7 @@ namespace XtremeCommandBars
 		
 		public void  Dispose()
 		{
-			Finalize();
+			// Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 	}

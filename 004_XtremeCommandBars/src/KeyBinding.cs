@@ -1,0 +1,9 @@
+namespace XtremeCommandBars
+{
+    using System.Runtime.InteropServices;
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface KeyBinding
+    {
+    }
+}

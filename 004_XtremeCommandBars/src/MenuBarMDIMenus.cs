@@ -1,0 +1,9 @@
+namespace XtremeCommandBars
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("444CBB00-0690-4528-8656-E33E61F39377"), CoClass(typeof(MenuBarMDIMenusClass))]
+    public interface MenuBarMDIMenus : IMenuBarMDIMenus
+    {
+    }
+}

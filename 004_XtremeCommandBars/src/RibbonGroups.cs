@@ -1,0 +1,9 @@
+namespace XtremeCommandBars
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("A11113E7-46A4-4F99-83D8-C6D3C2B390FC"), CoClass(typeof(RibbonGroupsClass))]
+    public interface RibbonGroups : IRibbonGroups
+    {
+    }
+}

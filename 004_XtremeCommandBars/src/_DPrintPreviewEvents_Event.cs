@@ -1,0 +1,9 @@
+namespace XtremeCommandBars
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false), TypeLibType((short) 0x10)]
+    public interface _DPrintPreviewEvents_Event
+    {
+    }
+}
