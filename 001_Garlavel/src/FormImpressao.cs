@@ -481,6 +481,7 @@ namespace Garlavel
             this.opPaisagem.Location = new System.Drawing.Point(21, 193);
             this.opPaisagem.Name = "opPaisagem";
             this.opPaisagem.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("opPaisagem.OcxState")));
+            this.opPaisagem.Text = "Paisagem";
             this.opPaisagem.Size = new System.Drawing.Size(85, 20);
             this.opPaisagem.TabIndex = 6;
             this.opPaisagem.ClickEvent += new System.EventHandler(this.opPaisagem_ClickEvent);
@@ -510,6 +511,7 @@ namespace Garlavel
             this.grupoLinha.Location = new System.Drawing.Point(120, 156);
             this.grupoLinha.Name = "grupoLinha";
             this.grupoLinha.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("grupoLinha.OcxState")));
+            this.grupoLinha.Text = "Linhas";
             this.grupoLinha.Size = new System.Drawing.Size(169, 64);
             this.grupoLinha.TabIndex = 4;
             // 
@@ -518,6 +520,7 @@ namespace Garlavel
             this.grupoOrientacao.Location = new System.Drawing.Point(12, 156);
             this.grupoOrientacao.Name = "grupoOrientacao";
             this.grupoOrientacao.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("grupoOrientacao.OcxState")));
+            this.grupoOrientacao.Text = "Orientação";
             this.grupoOrientacao.Size = new System.Drawing.Size(97, 64);
             this.grupoOrientacao.TabIndex = 3;
             // 
@@ -534,6 +537,7 @@ namespace Garlavel
             this.grupoImpressora.Location = new System.Drawing.Point(12, 33);
             this.grupoImpressora.Name = "grupoImpressora";
             this.grupoImpressora.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("grupoImpressora.OcxState")));
+            this.grupoImpressora.Text = "Impressora";
             this.grupoImpressora.Size = new System.Drawing.Size(505, 118);
             this.grupoImpressora.TabIndex = 1;
             this.grupoImpressora.TabStop = false;
@@ -552,6 +556,7 @@ namespace Garlavel
             this.botaoCancelar.Location = new System.Drawing.Point(439, 240);
             this.botaoCancelar.Name = "botaoCancelar";
             this.botaoCancelar.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("botaoCancelar.OcxState")));
+            this.botaoCancelar.Text = "Cancelar";
             this.botaoCancelar.Size = new System.Drawing.Size(94, 21);
             this.botaoCancelar.TabIndex = 11;
             this.botaoCancelar.ClickEvent += new System.EventHandler(this.botaoCancelar_ClickEvent);
@@ -561,6 +566,7 @@ namespace Garlavel
             this.botaoImprimir.Location = new System.Drawing.Point(340, 240);
             this.botaoImprimir.Name = "botaoImprimir";
             this.botaoImprimir.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("botaoImprimir.OcxState")));
+            this.botaoImprimir.Text = "Imprimir";
             this.botaoImprimir.Size = new System.Drawing.Size(94, 21);
             this.botaoImprimir.TabIndex = 10;
             this.botaoImprimir.ClickEvent += new System.EventHandler(this.botaoImprimir_ClickEvent);
@@ -648,149 +654,5 @@ namespace Garlavel
         }
 
         #endregion
-    }
-
-    /// <summary>
-    /// Wraps a host object and exposes its values by name. Each property reads the host property of
-    /// the same name through GetValue, so nothing is cached and every access calls the host again.
-    /// </summary>
-    public class HostInfo
-    {
-        public object HostContainer { get { return fHostContainer; } }
-
-        private object fHostContainer = null;
-
-        public HostInfo(object hostContainer)
-        {
-            fHostContainer = hostContainer;
-        }
-
-        public string ExVersao { get { return GetValueString("ExVersao"); } }
-
-        public string LicFilial { get { return GetValueString("LicFilial"); } }
-        public string LicNome { get { return GetValueString("LicNome"); } }
-        public string LicEndereco { get { return GetValueString("LicEndereco"); } }
-        public string LicBairro { get { return GetValueString("LicBairro"); } }
-        public string LicCidade { get { return GetValueString("LicCidade"); } }
-        public string LicCEP { get { return GetValueString("LicCEP"); } }
-        public string LicUF { get { return GetValueString("LicUF"); } }
-        public string LicTelefone { get { return GetValueString("LicTelefone"); } }
-        public string LicCNPJ { get { return GetValueString("LicCNPJ"); } }
-        public string LicIE { get { return GetValueString("LicIE"); } }
-        public string LicVersao { get { return GetValueString("LicVersao"); } }
-        public string LicMaquina { get { return GetValueString("LicMaquina"); } }
-        /// <summary>
-        /// Falls back to LicNome when the host's branch name is missing or empty.
-        /// </summary>
-        public string LicNomeFilial
-        {
-            get
-            {
-                string filial = GetValueString("LicNomeFilial");
-                if (string.IsNullOrEmpty(filial))
-                    filial = LicNome;
-                return filial;
-            }
-        }
-
-        public string Parametros { get { return GetValueString("Parametros"); } }
-
-        public string DbArquivo { get { return GetValueString("DbArquivo"); } }
-        public string DbServidor { get { return GetValueString("DbServidor"); } }
-        public string DbDatabase { get { return GetValueString("DbDatabase"); } }
-        public string DbUsuario { get { return GetValueString("DbUsuario"); } }
-        public string DbSenha { get { return GetValueString("DbSenha"); } }
-        public int DbTipo { get { return GetValueInt("DbTipo"); } }
-        public int IDUsuario { get { return GetValueInt("IDUsuario"); } }
-        public int IDUnidade { get { return GetValueInt("IDUnidade"); } }
-        public string Caption { get { return GetValueString("Caption"); } }
-        public int TemaAtual { get { return GetValueInt("TemaAtual"); } }
-        public bool UsaUN { get { return GetValueBoolean("UsaUN"); } }
-
-        /// <summary>
-        /// A null from GetValue makes ToString throw, which is caught, so a missing property reads
-        /// as valueDefault ("" unless another default is given).
-        /// </summary>
-        private string GetValueString(string property, string valueDefault = "")
-        {
-            object value = GetValue(property);
-            string result = valueDefault;
-
-            try
-            {
-                result = value.ToString();
-            }
-            catch (Exception)
-            {
-                result = valueDefault;
-            }
-
-            return result;
-        }
-
-        /// <summary>
-        /// Convert.ToInt32 turns null into 0, and text such as "abc" throws and also yields
-        /// valueDefault; "12" becomes 12.
-        /// </summary>
-        private int GetValueInt(string property, int valueDefault = 0)
-        {
-            object value = GetValue(property);
-            int result = valueDefault;
-
-            try
-            {
-                result = Convert.ToInt32(value);
-            }
-            catch (Exception)
-            {
-                result = valueDefault;
-            }
-
-            return result;
-        }
-
-        /// <summary>
-        /// Convert.ToBoolean gives false for null. Text other than "True" or "False" throws and
-        /// falls back to valueDefault.
-        /// </summary>
-        private bool GetValueBoolean(string property, bool valueDefault = false)
-        {
-            object value = GetValue(property);
-            bool result = valueDefault;
-
-            try
-            {
-                result = Convert.ToBoolean(value);
-            }
-            catch (Exception)
-            {
-                result = valueDefault;
-            }
-
-            return result;
-        }
-
-        /// <summary>
-        /// Reads the named host property through InvokeMember. A null container, a missing property
-        /// or an exception inside the getter all give null.
-        /// </summary>
-        private object GetValue(string property)
-        {
-            object result = null;
-
-            if (fHostContainer != null)
-            {
-                try
-                {
-                    result = fHostContainer.GetType().InvokeMember(property, System.Reflection.BindingFlags.GetProperty, null, fHostContainer, null);
-                }
-                catch (Exception)
-                {
-                    result = null;
-                }
-            }
-
-            return result;
-        }
     }
 }

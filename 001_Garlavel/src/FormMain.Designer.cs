@@ -105,6 +105,7 @@ namespace Garlavel
             this.botaoPesquisar.Location = new System.Drawing.Point(172, 5);
             this.botaoPesquisar.Name = "botaoPesquisar";
             this.botaoPesquisar.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("botaoPesquisar.OcxState")));
+            this.botaoPesquisar.Text = "Pesquisar";
             this.botaoPesquisar.Size = new System.Drawing.Size(100, 20);
             this.botaoPesquisar.TabIndex = 2;
             this.botaoPesquisar.TabStop = false;

@@ -319,6 +319,14 @@ namespace Garlavel
         private AxCommandBars fAxCommandBars;
         private CommandBar fCommandBar;
 
+        public MenuInfo(AxCommandBars axCommandBars, ImageManagerIcons icons, Boolean configurarMenu, XTPBarPosition position, Boolean mostrarTextoAbaixo)
+        {
+            fAxCommandBars = axCommandBars;
+            fAxCommandBars.Icons = icons;
+            if (configurarMenu) ConfigurarMenu(position, mostrarTextoAbaixo);
+            fAxCommandBars.Execute += new _DCommandBarsEvents_ExecuteEventHandler(fAxCommandBars_Execute);
+        }
+
         
         public CommandBar CommandBar
         {

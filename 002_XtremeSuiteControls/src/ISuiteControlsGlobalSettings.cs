@@ -11,5 +11,6 @@ namespace XtremeSuiteControls
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(107)]
         [return: MarshalAs(UnmanagedType.Interface)]
         PropExchange CreatePropExchange();
+        ResourceImages ResourceImages { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

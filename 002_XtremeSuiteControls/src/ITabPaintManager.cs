@@ -12,5 +12,6 @@ namespace XtremeSuiteControls
         bool IsColorSupported(XTPTabColorStyle Color);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(20)]
         void SetIconSize(int cx, int cy);
+        bool DisableLunaColors { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 }

@@ -11,5 +11,7 @@ namespace XtremeSuiteControls
         [DispId(107)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PropExchange CreatePropExchange();
+
+        public virtual extern ResourceImages ResourceImages { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -14,5 +14,7 @@ namespace XtremeSuiteControls
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(20)]
         public virtual extern void SetIconSize(int cx, int cy);
+
+        public virtual extern bool DisableLunaColors { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 }
