@@ -561,7 +561,7 @@ namespace Garlavel
 
             // Everything the Novas filter leaves out, plus tips without a date, goes into the
             // ordinary section.
-            strWhereData = "data < #" + Program.UltimaData.ToString("MM/dd/yyyy") + "# OR data IS NULL";
+            strWhereData = "(data < #" + Program.UltimaData.ToString("MM/dd/yyyy") + "# OR data IS NULL)";
             DataTable restValues = new DataView(this.TableConsulta, strWhereData, "Ordem", DataViewRowState.CurrentRows).ToTable("Categorias", true, "categoria");
             
             using (restValues)

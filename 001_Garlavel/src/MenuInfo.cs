@@ -324,7 +324,7 @@ namespace Garlavel
             fAxCommandBars = axCommandBars;
             fAxCommandBars.Icons = icons;
             if (configurarMenu) ConfigurarMenu(position, mostrarTextoAbaixo);
-            fAxCommandBars.Execute += new _DCommandBarsEvents_ExecuteEventHandler(fAxCommandBars_Execute);
+            fAxCommandBars.Execute += new AxXtremeCommandBars._DCommandBarsEvents_ExecuteEventHandler(fAxCommandBars_Execute);
         }
 
         

@@ -18,6 +18,8 @@ using AxXtremeSuiteControls;
 using AxXtremeCommandBars;
 using System.Reflection;
 using System.Drawing;
+using XTPTabAppearanceStyle = XtremeSuiteControls.XTPTabAppearanceStyle;
+using XTPTabColorStyle = XtremeSuiteControls.XTPTabColorStyle;
 
 namespace Garlavel
 {

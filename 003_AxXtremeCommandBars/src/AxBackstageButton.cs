@@ -216,7 +216,7 @@ namespace AxXtremeCommandBars
         }
 
         [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), ComAliasName("stdole.StdFont"), DispId(-512)]
-        public override Font Font
+        public override System.Drawing.Font Font
         {
             get
             {

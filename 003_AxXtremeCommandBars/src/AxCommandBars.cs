@@ -632,7 +632,7 @@ namespace AxXtremeCommandBars
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClientRect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             left = 0; top = 0; right = 0; bottom = 0;
-            this.ocx.GetClientRect(ref left, ref top, ref right, ref bottom);
+            this.ocx.GetClientRect(out left, out top, out right, out bottom);
         }
 	    
         public virtual void RecalcLayout()
@@ -765,7 +765,7 @@ namespace AxXtremeCommandBars
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSpecialColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             uint ret = this.ocx.GetSpecialColor(index);
-            return System.Windows.Forms.AxHost.GetColorFromOleColor(ret);
+            return GetColorFromOleColor(ret);
         }
 	    
         public virtual XtremeCommandBars.TabWorkspace ShowTabWorkspace(bool show)
@@ -785,7 +785,7 @@ namespace AxXtremeCommandBars
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveAlignedControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             left = 0; top = 0; right = 0; bottom = 0;
-            this.ocx.MoveAlignedControl(control, ref left, ref top, ref right, ref bottom);
+            this.ocx.MoveAlignedControl(control, out left, out top, out right, out bottom);
         }
 	    
         public virtual void LoadStateFromString(string profile, bool restoreControls)

@@ -1,9 +1,9 @@
+using System.Windows.Forms;
 namespace AxXtremeCommandBars
 {
     using System;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Windows.Forms;
     using System.Runtime.InteropServices;
 	using XtremeCommandBars;
     
@@ -505,7 +505,7 @@ namespace AxXtremeCommandBars
 			{
 				if ((ocx != null) && this.PropsValid()) 
 				{
-					return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.BackColor);
+					return GetColorFromOleColor(ocx.BackColor);
 				}
 				return base.BackColor;
 			}
@@ -514,7 +514,7 @@ namespace AxXtremeCommandBars
 				base.BackColor = value;
 				if (ocx != null) 
 				{
-					ocx.BackColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+					ocx.BackColor = GetOleColorFromColor(value);
 				}
 			}
 		}

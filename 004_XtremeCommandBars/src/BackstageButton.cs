@@ -14,6 +14,60 @@ namespace XtremeCommandBars
 		{
 		[DispId(-552)]
 		void AboutBox();
+		[DispId(-501)]
+		uint BackColor { get; set; }
+		[DispId(0)]
+		bool Value { get; set; }
+		[DispId(-518)]
+		string Caption { get; set; }
+		[DispId(-512)]
+		stdole.StdFont Font { get; set; }
+		[DispId(-514)]
+		bool Enabled { get; set; }
+		[DispId(-513)]
+		uint ForeColor { get; set; }
+		[DispId(-515)]
+		int hWnd { get; set; }
+		[DispId(-611)]
+		bool RightToLeft { get; set; }
+		[DispId(1745027088)]
+		bool Default { get; set; }
+		[DispId(4)]
+		bool FlatStyle { get; set; }
+		[DispId(6)]
+		XTPBackstageButtonControlAppearanceStyle Appearance { get; set; }
+		[DispId(7)]
+		AlignmentStyle TextAlignment { get; set; }
+		[DispId(8)]
+		bool MultiLine { get; set; }
+		[DispId(10)]
+		bool Checked { get; set; }
+		[DispId(13)]
+		ImageManagerIcon Icon { get; set; }
+		[DispId(20)]
+		AlignmentStyle ImageAlignment { get; set; }
+		[DispId(21)]
+		TextImageRelationStyle TextImageRelation { get; set; }
+		[DispId(22)]
+		int ImageGap { get; set; }
+		[DispId(23)]
+		int BorderGap { get; set; }
+		[DispId(24)]
+		PushButtonStyle Style { get; set; }
+		[DispId(30)]
+		bool EnableMarkup { get; set; }
+		[DispId(40)]
+		MarkupContext MarkupContext { get; }
+		[DispId(52)]
+		OLEDropConstants OLEDropMode { get; set; }
+		[DispId(70)]
+		string ControlToolTip { get; set; }
+		[DispId(71)]
+		ToolTipContext ToolTipContext { get; }
+		[DispId(78)]
+		bool ShowShadow { get; set; }
+		[DispId(79)]
+		bool TabStyle { get; set; }
 		}
 
 	/// <summary>

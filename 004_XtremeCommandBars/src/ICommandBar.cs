@@ -62,5 +62,14 @@ namespace XtremeCommandBars
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		[DispId(35)]
 		void Reset();
+		
+		[DispId(2)]
+		CommandBarControls Controls { get; }
+		[DispId(19)]
+		bool ShowTextBelowIcons { get; set; }
+		[DispId(24)]
+		bool Closeable { get; set; }
+		[DispId(45)]
+		CommandBars CommandBars { get; }
 	}
 }

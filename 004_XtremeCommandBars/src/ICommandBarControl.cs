@@ -43,5 +43,32 @@ namespace XtremeCommandBars
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		[DispId(37)]
 		void SetIconSize([In] int cx, [In] int cy);
+		
+		[DispId(6)]
+		int Id { get; set; }
+		[DispId(4)]
+		string Caption { get; set; }
+		[DispId(10)]
+		string TooltipText { get; set; }
+		[DispId(5)]
+		string DescriptionText { get; set; }
+		[DispId(8)]
+		string Parameter { get; set; }
+		[DispId(12)]
+		bool Visible { get; set; }
+		[DispId(13)]
+		bool Enabled { get; set; }
+		[DispId(14)]
+		bool Checked { get; set; }
+		[DispId(3)]
+		bool BeginGroup { get; set; }
+		[DispId(18)]
+		XTPControlFlags Flags { get; set; }
+		[DispId(28)]
+		XTPButtonStyle Style { get; set; }
+		[DispId(15)]
+		int IconId { get; set; }
+		[DispId(50)]
+		CommandBar CommandBar { get; }
 	}
 }

@@ -11,5 +11,6 @@ namespace XtremeCommandBars
         [DispId(0x6b), PreserveSig, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         PropExchange CreatePropExchange();
+        ResourceImages ResourceImages { get; }
     }
 }

@@ -18,5 +18,6 @@ namespace XtremeCommandBars
         void RemoveHiddenCommands();
         [DispId(0x27), PreserveSig, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetDPIScallingOptions([In] bool bScaleGalleryItems, [In] bool bScaleToolbarIcons);
+        bool ShowExpandButtonAlways { get; set; }
     }
 }

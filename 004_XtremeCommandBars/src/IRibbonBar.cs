@@ -42,5 +42,6 @@ namespace XtremeCommandBars
         void RemoveAllTabs();
         [DispId(0x72), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void RemoveTab(int Index);
+        RibbonBarSystemButton SystemButton { get; }
     }
 }

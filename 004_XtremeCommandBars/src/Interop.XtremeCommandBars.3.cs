@@ -177,6 +177,54 @@ namespace XtremeCommandBars
 		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		public virtual extern void AllowFrameTransparency(bool SetAllowTransparency);
+		[DispId(5)]
+		public virtual extern XTPVisualTheme VisualTheme { get; set; }
+		[DispId(29)]
+		public virtual extern ImageManagerIcons Icons { get; set; }
+		[DispId(30)]
+		public virtual extern XTPScaleMode ScaleMode { get; set; }
+		[DispId(46)]
+		public virtual extern bool RightToLeft { get; set; }
+		[DispId(69)]
+		public virtual extern bool IsAllCaps { get; set; }
+		[DispId(71)]
+		public virtual extern bool IsAllowFrameTransparency { get; set; }
+		[DispId(1)]
+		public virtual extern int Count { get; }
+		[DispId(0)]
+		public virtual extern CommandBar this[int Index] { get; }
+		[DispId(4)]
+		public virtual extern MenuBar ActiveMenuBar { get; }
+		[DispId(10)]
+		public virtual extern KeyBindings KeyBindings { get; }
+		[DispId(12)]
+		public virtual extern CommandBarsOptions Options { get; }
+		[DispId(22)]
+		public virtual extern TabWorkspace TabWorkspace { get; }
+		[DispId(25)]
+		public virtual extern StatusBar StatusBar { get; }
+		[DispId(28)]
+		public virtual extern MessageBar MessageBar { get; }
+		[DispId(27)]
+		public virtual extern CommandBarControls DesignerControls { get; }
+		[DispId(33)]
+		public virtual extern CommandBarsGlobalSettings GlobalSettings { get; }
+		[DispId(40)]
+		public virtual extern CommandBarControl CustomizedControl { get; }
+		[DispId(42)]
+		public virtual extern ToolTipContext ToolTipContext { get; }
+		[DispId(43)]
+		public virtual extern bool TrackingMode { get; }
+		[DispId(44)]
+		public virtual extern CommandBar FocusedCommandBar { get; }
+		[DispId(54)]
+		public virtual extern CommandBarActions Actions { get; }
+		[DispId(55)]
+		public virtual extern PaintManager PaintManager { get; }
+		[DispId(61)]
+		public virtual extern CommandBarsContextMenus ContextMenus { get; }
+		[DispId(64)]
+		public virtual extern RecentFileList RecentFileList { get; }
 	}
 	[Guid("7771E32A-73F4-4849-A08C-8A64228AA2E3")]
 	[ClassInterface(ClassInterfaceType.None)]

@@ -271,6 +271,9 @@ namespace XtremeCommandBars {
     [System.Runtime.InteropServices.DispId(131)]
     void SwitchMDIMenu(
       [System.Runtime.InteropServices.In] int Id);
+    
+    [System.Runtime.InteropServices.DispId(4)]
+    bool Visible { get; set; }
   }
 
   [System.Runtime.InteropServices.ComImport]

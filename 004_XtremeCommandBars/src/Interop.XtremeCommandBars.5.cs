@@ -139,6 +139,24 @@ namespace XtremeCommandBars
         public virtual extern void PrintDirect([ComAliasName("stdole.OLE_HANDLE")] int hDC);
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AboutBox();
+        [DispId(2)]
+        public virtual extern IPrintView PrintView { get; set; }
+        [DispId(1)]
+        public virtual extern string Title { get; set; }
+        [DispId(3)]
+        public virtual extern XTPVisualTheme VisualTheme { get; set; }
+        [DispId(4)]
+        public virtual extern int ZoomState { get; set; }
+        [DispId(5)]
+        public virtual extern bool ToolBarVisible { get; set; }
+        [DispId(10)]
+        public virtual extern XTPPrintOrientation Orientation { get; set; }
+        [DispId(-501)]
+        public virtual extern uint BackColor { get; set; }
+        [DispId(12)]
+        public virtual extern bool ShowBorder { get; set; }
+        [DispId(9)]
+        public virtual extern CommandBar ToolBar { get; }
     }
 
     [ComImport, DefaultMember("Value"), Guid("A56F6C0F-BCC7-48A0-B69E-6DD726B9B309"), TypeLibType(((short) 0x1000)), InterfaceType(((short) 2))]

@@ -203,5 +203,50 @@ namespace XtremeCommandBars {
         [System.Runtime.InteropServices.DispIdAttribute(66)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AddCustomBar([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] XtremeCommandBars.CommandBar CommandBar, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] XtremeCommandBars.XTPBarPosition Position);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        XTPVisualTheme VisualTheme { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        ImageManagerIcons Icons { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        XTPScaleMode ScaleMode { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        bool RightToLeft { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int Count { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        CommandBar this[int Index] { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        MenuBar ActiveMenuBar { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        KeyBindings KeyBindings { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        CommandBarsOptions Options { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        TabWorkspace TabWorkspace { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        StatusBar StatusBar { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        MessageBar MessageBar { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        CommandBarControls DesignerControls { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        CommandBarsGlobalSettings GlobalSettings { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        CommandBarControl CustomizedControl { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
+        ToolTipContext ToolTipContext { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
+        bool TrackingMode { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        CommandBar FocusedCommandBar { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(54)]
+        CommandBarActions Actions { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(55)]
+        PaintManager PaintManager { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(61)]
+        CommandBarsContextMenus ContextMenus { get; }
+        [System.Runtime.InteropServices.DispIdAttribute(64)]
+        RecentFileList RecentFileList { get; }
     }
 }

@@ -191,6 +191,9 @@ namespace XtremeCommandBars {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
+        
+        [DispId(1)]
+        ImageManagerIcons Icons { get; set; }
     }
     
     [ComImport()]
@@ -220,6 +223,25 @@ namespace XtremeCommandBars {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
+        
+        [DispId(2)]
+        IPrintView PrintView { get; set; }
+        [DispId(1)]
+        string Title { get; set; }
+        [DispId(3)]
+        XTPVisualTheme VisualTheme { get; set; }
+        [DispId(4)]
+        int ZoomState { get; set; }
+        [DispId(5)]
+        bool ToolBarVisible { get; set; }
+        [DispId(10)]
+        XTPPrintOrientation Orientation { get; set; }
+        [DispId(-501)]
+        uint BackColor { get; set; }
+        [DispId(12)]
+        bool ShowBorder { get; set; }
+        [DispId(9)]
+        CommandBar ToolBar { get; }
     }
     
     [ComImport()]

@@ -796,6 +796,60 @@ namespace XtremeCommandBars
 		[System.Runtime.InteropServices.DispId(-552)]
 		public virtual extern void AboutBox();
 
+		[System.Runtime.InteropServices.DispId(-501)]
+		public virtual extern uint BackColor { get; set; }
+		[System.Runtime.InteropServices.DispId(0)]
+		public virtual extern bool Value { get; set; }
+		[System.Runtime.InteropServices.DispId(-518)]
+		public virtual extern string Caption { get; set; }
+		[System.Runtime.InteropServices.DispId(-512)]
+		public virtual extern stdole.StdFont Font { get; set; }
+		[System.Runtime.InteropServices.DispId(-514)]
+		public virtual extern bool Enabled { get; set; }
+		[System.Runtime.InteropServices.DispId(-513)]
+		public virtual extern uint ForeColor { get; set; }
+		[System.Runtime.InteropServices.DispId(-515)]
+		public virtual extern int hWnd { get; set; }
+		[System.Runtime.InteropServices.DispId(-611)]
+		public virtual extern bool RightToLeft { get; set; }
+		[System.Runtime.InteropServices.DispId(1745027088)]
+		public virtual extern bool Default { get; set; }
+		[System.Runtime.InteropServices.DispId(4)]
+		public virtual extern bool FlatStyle { get; set; }
+		[System.Runtime.InteropServices.DispId(6)]
+		public virtual extern XTPBackstageButtonControlAppearanceStyle Appearance { get; set; }
+		[System.Runtime.InteropServices.DispId(7)]
+		public virtual extern AlignmentStyle TextAlignment { get; set; }
+		[System.Runtime.InteropServices.DispId(8)]
+		public virtual extern bool MultiLine { get; set; }
+		[System.Runtime.InteropServices.DispId(10)]
+		public virtual extern bool Checked { get; set; }
+		[System.Runtime.InteropServices.DispId(13)]
+		public virtual extern ImageManagerIcon Icon { get; set; }
+		[System.Runtime.InteropServices.DispId(20)]
+		public virtual extern AlignmentStyle ImageAlignment { get; set; }
+		[System.Runtime.InteropServices.DispId(21)]
+		public virtual extern TextImageRelationStyle TextImageRelation { get; set; }
+		[System.Runtime.InteropServices.DispId(22)]
+		public virtual extern int ImageGap { get; set; }
+		[System.Runtime.InteropServices.DispId(23)]
+		public virtual extern int BorderGap { get; set; }
+		[System.Runtime.InteropServices.DispId(24)]
+		public virtual extern PushButtonStyle Style { get; set; }
+		[System.Runtime.InteropServices.DispId(30)]
+		public virtual extern bool EnableMarkup { get; set; }
+		[System.Runtime.InteropServices.DispId(40)]
+		public virtual extern MarkupContext MarkupContext { get; }
+		[System.Runtime.InteropServices.DispId(52)]
+		public virtual extern OLEDropConstants OLEDropMode { get; set; }
+		[System.Runtime.InteropServices.DispId(70)]
+		public virtual extern string ControlToolTip { get; set; }
+		[System.Runtime.InteropServices.DispId(71)]
+		public virtual extern ToolTipContext ToolTipContext { get; }
+		[System.Runtime.InteropServices.DispId(78)]
+		public virtual extern bool ShowShadow { get; set; }
+		[System.Runtime.InteropServices.DispId(79)]
+		public virtual extern bool TabStyle { get; set; }
 	}
 
 	[System.Runtime.InteropServices.Guid("E1334D77-6A94-4E93-9803-D90DF8B1033F")]

@@ -167,6 +167,9 @@ namespace XtremeCommandBars {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(8)]
         void ShowImage(bool ShowImage, int ImageBase);
+        XTPToolTipStyle Style { get; set; }
+        int MaxTipWidth { get; set; }
+        bool ShowShadow { get; set; }
     }
 
     [System.Runtime.InteropServices.ComImport]
@@ -181,6 +184,8 @@ namespace XtremeCommandBars {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(-552)]
         public virtual extern void AboutBox();
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern ImageManagerIcons Icons { get; set; }
     }
 
     [System.Runtime.InteropServices.ComImport]

@@ -150,6 +150,50 @@ namespace XtremeCommandBars
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(66)]
 		public virtual extern void AddCustomBar([MarshalAs(UnmanagedType.Interface)] CommandBar CommandBar, [In][MarshalAs(UnmanagedType.BStr)] string Name, [In]XTPBarPosition Position);
+		[DispId(5)]
+		public virtual extern XTPVisualTheme VisualTheme { get; set; }
+		[DispId(29)]
+		public virtual extern ImageManagerIcons Icons { get; set; }
+		[DispId(30)]
+		public virtual extern XTPScaleMode ScaleMode { get; set; }
+		[DispId(46)]
+		public virtual extern bool RightToLeft { get; set; }
+		[DispId(1)]
+		public virtual extern int Count { get; }
+		[DispId(0)]
+		public virtual extern CommandBar this[int Index] { get; }
+		[DispId(4)]
+		public virtual extern MenuBar ActiveMenuBar { get; }
+		[DispId(10)]
+		public virtual extern KeyBindings KeyBindings { get; }
+		[DispId(12)]
+		public virtual extern CommandBarsOptions Options { get; }
+		[DispId(22)]
+		public virtual extern TabWorkspace TabWorkspace { get; }
+		[DispId(25)]
+		public virtual extern StatusBar StatusBar { get; }
+		[DispId(28)]
+		public virtual extern MessageBar MessageBar { get; }
+		[DispId(27)]
+		public virtual extern CommandBarControls DesignerControls { get; }
+		[DispId(33)]
+		public virtual extern CommandBarsGlobalSettings GlobalSettings { get; }
+		[DispId(40)]
+		public virtual extern CommandBarControl CustomizedControl { get; }
+		[DispId(42)]
+		public virtual extern ToolTipContext ToolTipContext { get; }
+		[DispId(43)]
+		public virtual extern bool TrackingMode { get; }
+		[DispId(44)]
+		public virtual extern CommandBar FocusedCommandBar { get; }
+		[DispId(54)]
+		public virtual extern CommandBarActions Actions { get; }
+		[DispId(55)]
+		public virtual extern PaintManager PaintManager { get; }
+		[DispId(61)]
+		public virtual extern CommandBarsContextMenus ContextMenus { get; }
+		[DispId(64)]
+		public virtual extern RecentFileList RecentFileList { get; }
 	}
 
 	[ClassInterface(ClassInterfaceType.None)]
@@ -162,6 +206,7 @@ namespace XtremeCommandBars
 		[DispId(107)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern PropExchange CreatePropExchange();
+		public virtual extern ResourceImages ResourceImages { get; }
 	}
 
 	[ClassInterface(ClassInterfaceType.None)]
@@ -182,6 +227,7 @@ namespace XtremeCommandBars
 		public virtual extern void RemoveHiddenCommands();
 		[DispId(39), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void SetDPIScallingOptions([In] bool bScaleGalleryItems, [In] bool bScaleToolbarIcons);
+		public virtual extern bool ShowExpandButtonAlways { get; set; }
 	}
 
 	[ClassInterface(ClassInterfaceType.None)]

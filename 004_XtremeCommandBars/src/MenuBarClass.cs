@@ -53,5 +53,8 @@ namespace XtremeCommandBars
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(131)]
 		public virtual extern void SwitchMDIMenu([In] int Id);
+		
+		[DispId(4)]
+		public virtual extern bool Visible { get; set; }
 	}
 }

@@ -15,5 +15,8 @@ namespace XtremeCommandBars
         public virtual extern void SetMargin(int Left, int Top, int Right, int Bottom);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
         public virtual extern void ShowImage(bool ShowImage, int ImageBase);
+        public virtual extern XTPToolTipStyle Style { get; set; }
+        public virtual extern int MaxTipWidth { get; set; }
+        public virtual extern bool ShowShadow { get; set; }
     }
 }

@@ -80,6 +80,14 @@ namespace XtremeCommandBars
         public virtual extern void RecalcLayout();
         [DispId(0x23), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void Reset();
+        [DispId(2)]
+        public virtual extern CommandBarControls Controls { get; }
+        [DispId(19)]
+        public virtual extern bool ShowTextBelowIcons { get; set; }
+        [DispId(24)]
+        public virtual extern bool Closeable { get; set; }
+        [DispId(45)]
+        public virtual extern CommandBars CommandBars { get; }
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("DACCCE94-B90A-44F8-86C2-B28D4540ABFA")]
@@ -138,5 +146,31 @@ namespace XtremeCommandBars
         public virtual extern CommandBarControl Clone([Optional, In, MarshalAs(UnmanagedType.Struct)] object Recursive);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x25)]
         public virtual extern void SetIconSize([In] int cx, [In] int cy);
+        [DispId(6)]
+        public virtual extern int Id { get; set; }
+        [DispId(4)]
+        public virtual extern string Caption { get; set; }
+        [DispId(10)]
+        public virtual extern string TooltipText { get; set; }
+        [DispId(5)]
+        public virtual extern string DescriptionText { get; set; }
+        [DispId(8)]
+        public virtual extern string Parameter { get; set; }
+        [DispId(12)]
+        public virtual extern bool Visible { get; set; }
+        [DispId(13)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(14)]
+        public virtual extern bool Checked { get; set; }
+        [DispId(3)]
+        public virtual extern bool BeginGroup { get; set; }
+        [DispId(18)]
+        public virtual extern XTPControlFlags Flags { get; set; }
+        [DispId(28)]
+        public virtual extern XTPButtonStyle Style { get; set; }
+        [DispId(15)]
+        public virtual extern int IconId { get; set; }
+        [DispId(50)]
+        public virtual extern CommandBar CommandBar { get; }
     }
 }

@@ -175,4 +175,53 @@ public interface _DCommandBars : IEnumerable
 	[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 	[DispId(70)]
 	void AllowFrameTransparency(bool SetAllowTransparency);
+	
+	[DispId(5)]
+	XTPVisualTheme VisualTheme { get; set; }
+	[DispId(29)]
+	ImageManagerIcons Icons { get; set; }
+	[DispId(30)]
+	XTPScaleMode ScaleMode { get; set; }
+	[DispId(46)]
+	bool RightToLeft { get; set; }
+	[DispId(69)]
+	bool IsAllCaps { get; set; }
+	[DispId(71)]
+	bool IsAllowFrameTransparency { get; set; }
+	[DispId(1)]
+	int Count { get; }
+	[DispId(0)]
+	CommandBar this[int Index] { get; }
+	[DispId(4)]
+	MenuBar ActiveMenuBar { get; }
+	[DispId(10)]
+	KeyBindings KeyBindings { get; }
+	[DispId(12)]
+	CommandBarsOptions Options { get; }
+	[DispId(22)]
+	TabWorkspace TabWorkspace { get; }
+	[DispId(25)]
+	StatusBar StatusBar { get; }
+	[DispId(28)]
+	MessageBar MessageBar { get; }
+	[DispId(27)]
+	CommandBarControls DesignerControls { get; }
+	[DispId(33)]
+	CommandBarsGlobalSettings GlobalSettings { get; }
+	[DispId(40)]
+	CommandBarControl CustomizedControl { get; }
+	[DispId(42)]
+	ToolTipContext ToolTipContext { get; }
+	[DispId(43)]
+	bool TrackingMode { get; }
+	[DispId(44)]
+	CommandBar FocusedCommandBar { get; }
+	[DispId(54)]
+	CommandBarActions Actions { get; }
+	[DispId(55)]
+	PaintManager PaintManager { get; }
+	[DispId(61)]
+	CommandBarsContextMenus ContextMenus { get; }
+	[DispId(64)]
+	RecentFileList RecentFileList { get; }
 }

@@ -142,7 +142,7 @@ namespace Garlavel.Controls
                 {
                     if (int.TryParse(strData[0], out iDia))
                     {
-                        if (iDia <= DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month))
+                        if (iDia > 0 && iDia <= DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month))
                             this.Text = new DateTime(DateTime.Today.Year, DateTime.Today.Month, iDia).ToString("dd/MM/yyyy");
                         else
                         {
@@ -196,7 +196,7 @@ namespace Garlavel.Controls
                             }
                             else
                             {
-                                iAno = int.Parse(DateTime.Today.Year.ToString("0000").Substring(0, 2) + iAno.ToString());
+                                iAno = int.Parse(DateTime.Today.Year.ToString("0000").Substring(0, 2) + iAno.ToString("00"));
                             }
                         }
                         catch (Exception)
@@ -221,10 +221,10 @@ namespace Garlavel.Controls
             }
             else if (ValidateText() != null && Text.Length == 8)
             {
-                // Eight characters that already parse: the parsed value's string form is split on
-                // '/', 2000 is added to its third piece read as a number, and the same clamping as
+                // Eight characters that already parse: the text is split on '/', 2000 is added to
+                // a two-digit third piece read as a number, and the same clamping as
                 // above rebuilds the text.
-                string[] strData = ValidateText().ToString().Split('/');
+                string[] strData = Text.Split('/');
 
                 if (strData.Length == 3)
                 {
@@ -234,7 +234,7 @@ namespace Garlavel.Controls
                     int.TryParse(strData[0], out iDia);
                     int.TryParse(strData[1], out iMes);
                     int.TryParse(strData[2], out iAno);
-                    iAno += 2000;
+                    if (iAno < 100) iAno += 2000;
                     if (iAno == 0 || iAno <= 1760)
                         iAno = DateTime.Today.Year;
                     if (iMes > 12)
@@ -259,6 +259,13 @@ namespace Garlavel.Controls
             // The base call raises the Validating event only after Text has been rewritten, so
             // handlers see the completed date.
             base.OnValidating(e);
+        }
+
+        public new object ValidateText()
+        {
+            DateTime data;
+            if (Text.Trim().Length == 0) return new DateTime(0);
+            return DateTime.TryParse(Text, out data) ? (object)data : null;
         }
 
         public DateTime Value
