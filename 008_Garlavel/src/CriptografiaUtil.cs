@@ -45,7 +45,7 @@ namespace Garlavel {
       if (string.IsNullOrEmpty(texto)) {
         return texto;
       }
-      texto = texto.ToUpper();
+      if (criptografar) texto = texto.ToUpper();
       char[] texto2 = texto.ToCharArray();
       for (int i = 0; i < texto2.Length; i++) {
         if ((i + 1) % 2 > 0) {

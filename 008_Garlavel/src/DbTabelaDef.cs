@@ -213,6 +213,7 @@ namespace Garlavel {
 
     public static Exception Excluir<T>(DbSql dbSql, T registro) where T : DbTabelaDef {
       Exception r = null;
+      registro.atualizaCampos();
       string sql = string.Format("DELETE FROM {0} WHERE {1} = {2}", registro.GetNome(), registro.fKeyInfo.Name, registro.fKeyInfo.GetValue(registro, null));
       try {
         dbSql.ExecuteNonQuery(sql);

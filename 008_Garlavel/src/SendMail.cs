@@ -141,6 +141,7 @@ namespace Garlavel
             }
             finally
             {
+                foreach (Attachment anexo in message.Attachments) anexo.Dispose();
                 client = null;
             }
 
