@@ -766,9 +766,9 @@ namespace Garlavel
         private string GetTypeNameSql(Type tipo, Int32 tamanho)
         {
             // Every string, whatever its size, becomes NVARCHAR(MAX), and so does any type when
-            // the size is TEXTO_MAXIMO. Other types use the Access mapping.
+            // the size is TEXTO_MAXIMO. Other types use the Access mapping (SQL Server has no LONG/DOUBLE).
             if (tipo.Equals(typeof(String)) || tamanho == DbSql.TEXTO_MAXIMO) return "NVARCHAR(MAX)";
-            else return this.GetTypeNameOleDb(tipo, tamanho);
+            else return this.GetTypeNameOleDb(tipo, tamanho)?.Replace(" LONG ", " BIGINT ").Replace(" DOUBLE ", " FLOAT ");
         }
 
 

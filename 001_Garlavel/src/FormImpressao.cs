@@ -143,6 +143,7 @@ namespace Garlavel
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            OnResize(e); // Mono scales the form before its controls, so the layout is redone at the scaled size.
 
             textoLinhas.Text = IntervaloLinhas.ToString();
 

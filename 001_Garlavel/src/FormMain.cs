@@ -17,6 +17,7 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using AxXtremeCommandBars;
 using AxXtremeSuiteControls;
@@ -561,7 +562,7 @@ namespace Garlavel
 
             // Everything the Novas filter leaves out, plus tips without a date, goes into the
             // ordinary section.
-            strWhereData = "(data < #" + Program.UltimaData.ToString("MM/dd/yyyy") + "# OR data IS NULL)";
+            strWhereData = Program.UltimaData.Ticks > 0 ? "(data < #" + Program.UltimaData.ToString("MM/dd/yyyy") + "# OR data IS NULL)" : "true";
             DataTable restValues = new DataView(this.TableConsulta, strWhereData, "Ordem", DataViewRowState.CurrentRows).ToTable("Categorias", true, "categoria");
             
             using (restValues)
@@ -685,7 +686,7 @@ namespace Garlavel
                     {
                         foreach (var s in tituloResultado)
                         {
-                            strPaciente = "<TextBlock>" + strPaciente.Replace(s, String.Format("<Bold><Run Foreground='Red' Text='{0}'/></Bold>", s)) + "</TextBlock>";
+                            strPaciente = "<TextBlock>" + Regex.Replace(categoria, Regex.Escape(pesquisa), m => String.Format("<Bold><Run Foreground='Red' Text='{0}'/></Bold>", m.Value), RegexOptions.IgnoreCase) + "</TextBlock>";
                         }
                     }
                 }
@@ -742,9 +743,9 @@ namespace Garlavel
                             // For new tips the hit is only coloured, because the whole title is
                             // wrapped in Bold below. For other tips the hit alone is bold and red.
                             if (Novo)
-                                tituloNode = "<TextBlock>" + tituloNode.Replace(s, String.Format("<Run Foreground='Red' Text='{0}'/>", s)) + "</TextBlock>";
+                                tituloNode = "<TextBlock>" + Regex.Replace(titulo, Regex.Escape(pesquisa), m => String.Format("<Run Foreground='Red' Text='{0}'/>", m.Value), RegexOptions.IgnoreCase) + "</TextBlock>";
                             else
-                                tituloNode = "<TextBlock>" + tituloNode.Replace(s, String.Format("<Bold><Run Foreground='Red' Text='{0}'/></Bold>", s)) + "</TextBlock>";
+                                tituloNode = "<TextBlock>" + Regex.Replace(titulo, Regex.Escape(pesquisa), m => String.Format("<Bold><Run Foreground='Red' Text='{0}'/></Bold>", m.Value), RegexOptions.IgnoreCase) + "</TextBlock>";
                         }
 
                         if (Novo)

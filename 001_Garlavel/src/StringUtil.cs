@@ -233,12 +233,12 @@ namespace Garlavel
         {
             if (texto == null) texto = string.Empty;
             texto = ExpressaoFoneticaAcentos(texto);
-            texto = SemAcentos(texto).Trim();
+            texto = texto.Trim();
             texto = texto.Replace("g", "j");
             texto = texto.Replace("j", "[gj]");
 
             texto = texto.Replace("n", "[nñm]");
-            texto = texto.Replace("x", "[ch]");
+            texto = texto.Replace("x", "ch");
             texto = texto.Replace("ç", "c");
             texto = texto.Replace("k", "c");
             texto = texto.Replace("qu", "c");
@@ -271,7 +271,7 @@ namespace Garlavel
         {
             if (texto == null) texto = string.Empty;
             texto = texto.ToLower();
-            if (texto.Length >= 2)
+            if (texto.Length >= 1)
                 texto = texto.Substring(0, 1).ToUpper() + texto.Substring(1, (texto.Length - 1));
             return texto;
         }

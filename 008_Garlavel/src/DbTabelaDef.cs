@@ -53,7 +53,7 @@ namespace Garlavel {
     /// <param name="name">Nome do campo</param>
     /// <returns>Retorna o campo da tabela</returns>
     public DbCampo this[string name] {
-      get { return fCampos.FirstOrDefault(f => f.Nome == name); }
+      get { return Campos.FirstOrDefault(f => f.Nome == name); }
     }
     /// <summary>
     /// Inicializa os campos que estão disponíveis na classe

@@ -1,5 +1,5 @@
 // Stand-in for the generated ActiveX wrapper AxGroupBox (Mono cannot host the Xtreme group box): a Control drawing an
-// etched frame. Not a WinForms GroupBox, so TemaUtil still styles it as an AxGroupBox.
+// etched frame with its caption. Not a WinForms GroupBox, so TemaUtil still styles it as an AxGroupBox.
 using System.ComponentModel;
 using System.Windows.Forms;
 using XtremeSuiteControls;
@@ -22,7 +22,9 @@ namespace AxXtremeSuiteControls
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			ControlPaint.DrawBorder3D(e.Graphics, ClientRectangle, Border3DStyle.Etched);
+			int t = Font.Height / 2;
+			ControlPaint.DrawBorder3D(e.Graphics, new System.Drawing.Rectangle(0, t, Width, Height - t), Border3DStyle.Etched);
+			TextRenderer.DrawText(e.Graphics, " " + Text + " ", Font, new System.Drawing.Point(6, 0), Enabled ? ForeColor : System.Drawing.SystemColors.GrayText, BackColor);
 		}
 	}
 }

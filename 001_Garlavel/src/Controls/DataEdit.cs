@@ -87,7 +87,7 @@ namespace Garlavel.Controls
         {
             // Refuses every printable key except digits; control keys such as Backspace pass
             // through.
-            if (!(char.IsNumber(e.KeyChar) || char.IsControl(e.KeyChar)))
+            if (!(char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar)))
                 e.Handled = true;
 
             // Re-allows '/' while the text holds at most one, so a typed date can contain two
@@ -261,6 +261,7 @@ namespace Garlavel.Controls
             base.OnValidating(e);
         }
 
+        // Mono's MaskedTextBox.ValidateText throws; this parses Text as .NET does for ValidatingType DateTime.
         public new object ValidateText()
         {
             DateTime data;

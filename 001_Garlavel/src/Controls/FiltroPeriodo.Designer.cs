@@ -40,7 +40,7 @@ namespace Garlavel.Controls
             this.pictureMes.Size = new System.Drawing.Size(22, 21);
             this.pictureMes.TabIndex = 1;
             this.pictureMes.TabStop = false;
-            this.toolTip.SetToolTip(this.pictureMes, "Úlrimos 30 dias");
+            this.toolTip.SetToolTip(this.pictureMes, "Últimos 30 dias");
             this.pictureMes.Click += new System.EventHandler(this.pictureMes_Click);
             // 
             // FiltroPeriodo

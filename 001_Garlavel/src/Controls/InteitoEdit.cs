@@ -37,7 +37,7 @@ namespace Garlavel.Controls
         /// </summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            if (!Char.IsNumber(e.KeyChar) && !Char.IsControl(e.KeyChar))
+            if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
                 e.Handled = true;
 
             base.OnKeyPress(e);
