@@ -40,6 +40,9 @@ namespace Garlavel.Tests
                 Assert.Equal("PDF", Campo<AxListView>(f, "listImpressoras").SelectedItem.Text);
                 Assert.True(itens[1].Selected);
                 Assert.False(itens[2].Selected);
+                var c = Campo<AxPushButton>(f, "botaoCancelar");
+                Assert.InRange(c.Right, f.ClientSize.Width - 7, f.ClientSize.Width);
+                Assert.Equal(f.ClientSize.Height - 7, c.Bottom);
             }
         }
 
@@ -88,6 +91,7 @@ namespace Garlavel.Tests
         [InlineData("botaoCancelar", DialogResult.Cancel)]
         public void ImprimirDoMenuMantemAPadrao(string botao, DialogResult esperado)
         {
+            typeof(FormMain).Assembly.GetType("Garlavel.Program").GetField("TemaAtual").SetValue(null, 2903); // the theme without a skin DLL
             using (var m = new FormMain())
             using (var t = new Timer { Interval = 300 })
             {
