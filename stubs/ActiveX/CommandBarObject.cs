@@ -1,3 +1,4 @@
+// Stand-in for a command bar of the CommandBars stand-in, drawn as a WinForms ToolStrip on the host's form.
 using System;
 using System.Windows.Forms;
 using XtremeCommandBars;

@@ -1,3 +1,4 @@
+// Stand-in for the CommandBars ActiveX control object (Mono has no ActiveX): keeps the bars and raises Execute and ResizeClient.
 using System;
 using System.Collections;
 using System.Collections.Generic;

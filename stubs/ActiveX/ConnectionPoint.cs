@@ -1,3 +1,4 @@
+// Stand-in for the connection point through which the stand-in control objects call their wrapper's event sink.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices.ComTypes;

@@ -1,3 +1,4 @@
+// Stand-in for a command bar control of the CommandBars stand-in, shown as a ToolStrip button.
 using System;
 using System.Windows.Forms;
 using XtremeCommandBars;

@@ -1,3 +1,4 @@
+// Stand-in for the controls collection of a command bar in the CommandBars stand-in.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+// Stand-in for the ImageManager's icon set, empty: the icon images are missing art.
 using System;
 using System.Collections;
 using Suite = XtremeSuiteControls;

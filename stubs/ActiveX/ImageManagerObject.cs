@@ -1,3 +1,4 @@
+// Stand-in for the ImageManager ActiveX control object (Mono has no ActiveX), handing out its icon set.
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;

@@ -1,3 +1,4 @@
+// Stand-in for the menu bar of the CommandBars stand-in; keeps its Visible flag.
 using System;
 using XtremeCommandBars;
 

@@ -1,3 +1,4 @@
+// Stand-in for the options of the CommandBars stand-in; keep their values.
 using System;
 using XtremeCommandBars;
 

@@ -1,3 +1,4 @@
+// Stand-in for the paint manager of the CommandBars stand-in; RefreshMetrics does nothing.
 using System;
 using XtremeCommandBars;
 

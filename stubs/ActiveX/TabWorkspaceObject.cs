@@ -1,3 +1,4 @@
+// Stand-in for the tab workspace of the CommandBars stand-in, empty.
 using System;
 using System.Collections;
 using XtremeCommandBars;

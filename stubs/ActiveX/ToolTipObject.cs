@@ -1,3 +1,4 @@
+// Stand-in for the tooltip settings of the CommandBars stand-in; keep their values.
 using System;
 using XtremeCommandBars;
 
