@@ -1,4 +1,3 @@
-using GestaoEscolar.Helper;
 using System;
 using System.Data;
 using System.Collections.Generic;
