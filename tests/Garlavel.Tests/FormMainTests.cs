@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -286,6 +288,35 @@ namespace Garlavel.Tests
             Assert.True(sistema || ex == null);
             Chamar(wb, "OnNavigated", new WebBrowserNavigatedEventArgs(new Uri(url)));
             Assert.False(Campo<bool>("acessandoPeloMenu"));
+        }
+
+        // Imprimir with a tip open, on the second queue: FormMain makes it the default through WMI (stubs/WMI) for the
+        // print and puts PDF back; CUPS's access log shows both switches, and the program goes on with the tip.
+        [Fact]
+        public void ImprimirEmOutraFilaVoltaAPadrao()
+        {
+            Func<int> trocas = () => File.ReadLines("/var/log/cups/access_log").Count(l => l.Contains(" 200 ") && l.Contains("CUPS-Set-Default"));
+            int antes = trocas();
+            Abrir(5);
+            using (var t = new Timer { Interval = 300 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    var d = Application.OpenForms.OfType<FormImpressao>().FirstOrDefault();
+                    if (d == null) return;
+                    t.Stop();
+                    T Em<T>(string n) => (T)typeof(FormImpressao).GetField(n, F).GetValue(d);
+                    Em<AxListView>("listImpressoras").ListItems[2].Selected = true;
+                    Em<AxPushButton>("botaoImprimir").PerformClick();
+                };
+                t.Start();
+                Executar(74);
+            }
+            Assert.Equal(antes + 2, trocas());
+            var lpstat = Process.Start(new ProcessStartInfo("lpstat", "-d") { UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.Equal("system default destination: PDF", lpstat.StandardOutput.ReadToEnd().Trim());
+            Assert.Equal("dica005", Selecionada);
+            Assert.Equal(DICA, Estado());
         }
     }
 }

@@ -85,7 +85,7 @@ namespace Garlavel.Tests
 
         // The toolbar's Imprimir (74) on FormMain: the modal dialog, without lines or orientation, Imprimir on the
         // default printer; the page is printed (Mono's engineless WebBrowser) and the default stays.
-        // Choosing another printer reaches WMI (SetDefaultPrinter), which Mono lacks.
+        // Another printer: FormMainTests.ImprimirEmOutraFilaVoltaAPadrao.
         [Theory]
         [InlineData("botaoImprimir", DialogResult.OK)]
         [InlineData("botaoCancelar", DialogResult.Cancel)]
