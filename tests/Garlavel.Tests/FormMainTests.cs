@@ -305,9 +305,8 @@ namespace Garlavel.Tests
                     var d = Application.OpenForms.OfType<FormImpressao>().FirstOrDefault();
                     if (d == null) return;
                     t.Stop();
-                    T Em<T>(string n) => (T)typeof(FormImpressao).GetField(n, F).GetValue(d);
-                    Em<AxListView>("listImpressoras").ListItems[2].Selected = true;
-                    Em<AxPushButton>("botaoImprimir").PerformClick();
+                    PrintTests.Campo<AxListView>(d, "listImpressoras").ListItems[2].Selected = true;
+                    PrintTests.Campo<AxPushButton>(d, "botaoImprimir").PerformClick();
                 };
                 t.Start();
                 Executar(74);

@@ -12,7 +12,7 @@ namespace Garlavel.Tests
     public class PrintTests
     {
         const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance;
-        static T Campo<T>(object o, string n) => (T)o.GetType().GetField(n, F).GetValue(o);
+        internal static T Campo<T>(object o, string n) => (T)o.GetType().GetField(n, F).GetValue(o);
 
         // Shows the dialog themed and non-modal, as TemaUtil.ShowDialog would.
         static FormImpressao Abrir(bool linhas, bool orientacao)
