@@ -73,7 +73,7 @@ namespace Garlavel
                                 var SS = new byte[end - start];
                                 Array.Copy(b, 10, SS, 0, end - start); //Extrai o nome do assembly
                                 String nome = Encoding.Default.GetString(SS);      
-                                if (!Assembles.Exists(f => f.Nome == info[i]) )
+                                if (!Assembles.Exists(f => f.Nome == nome) )
                                 {
                                     Assembles.Add(new AssemblyZipInfo(nome, ref b));  
                                 }
