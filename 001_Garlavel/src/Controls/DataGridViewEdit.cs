@@ -192,12 +192,14 @@ namespace Garlavel.Controls
 
         /// <summary>
         /// Removes the grid from Instancias so the static colour setter no longer reaches it, and
-        /// releases the header pen.
+        /// releases the header and row pens.
         /// </summary>
         private void DataGridViewEdit_Disposed(object sender, EventArgs e)
         {
             if (penBordaHeader != null)
                 penBordaHeader.Dispose();
+            if (penBordaRow != null)
+                penBordaRow.Dispose();
             if (Instancias.Contains(this))
                 Instancias.Remove(this);
         }
