@@ -103,16 +103,15 @@ namespace Garlavel.Controls
 
         private void setControl(Control controlOld, Control controlNew)
         {
-            // The new box is subscribed to Disposed only when no box was set before; when one was,
-            // that box's subscription is removed.
-            if (controlOld == null)
-            {
-                if (controlNew != null)
-                    controlNew.Disposed += controlNew_Disposed;
-            }
-            else
+            // The previous box's subscription to Disposed is removed, and the new box is
+            // subscribed.
+            if (controlOld != null)
             {
                 controlOld.Disposed-=controlNew_Disposed;
+            }
+            if (controlNew != null)
+            {
+                controlNew.Disposed += controlNew_Disposed;
             }
         }
 
