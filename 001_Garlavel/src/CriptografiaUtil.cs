@@ -28,7 +28,7 @@ namespace Garlavel
         {
             if (String.IsNullOrEmpty(texto)) return texto;
 
-            texto = texto.ToUpper();
+            if (criptografar) texto = texto.ToUpper();
             char[] chararr = texto.ToCharArray();
             for (int i = 0; i < chararr.Length; i++)
             {
