@@ -385,9 +385,9 @@ namespace Garlavel
 
         public static bool IsDefined(PropertyInfo info)
         {
-            // The check looks for DbChaveCalculadaAttribute on the property and ignores inherited
+            // The check looks for DbChaveAttribute on the property and ignores inherited
             // declarations only as Attribute.IsDefined does by default.
-            return Attribute.IsDefined(info, typeof(DbChaveCalculadaAttribute));
+            return Attribute.IsDefined(info, typeof(DbChaveAttribute));
         }
     }
 }
