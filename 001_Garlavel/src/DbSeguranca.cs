@@ -118,7 +118,7 @@ namespace Garlavel
             bool retorno = false;
             using (DbSql dbSql = new DbSql(Config))
             {
-                for (int i = 1; i <= 2; i++)
+                for (int i = 1; i <= 2 && !retorno; i++)
                 {
                     string senhaSql = senha.Replace("'", "''");
                     string sql = $@"SELECT Codigo, Nome, Gerente, Vendedor, Senha FROM TABELA_FUN 
@@ -142,7 +142,7 @@ AND (Gerente = {dbSql.Con_Boolean(true)} OR Vendedor = {dbSql.Con_Boolean(true)}
                                 usuario.Nome = dt.Rows[0]["Nome"].ToString();
                                 usuario.Gerencia = dt.Rows[0].Field<bool?>("Gerente") ?? false;
                                 usuario.Vendedor = dt.Rows[0].Field<bool?>("Vendedor") ?? false;
-                                usuario.Menos = i == 1;
+                                usuario.Menos = i == 2;
 
                                 if (!usuario.Menos)
                                     usuario.Flag = senha.Length != dt.Rows[0]["Senha"].ToString().Length;
@@ -189,7 +189,7 @@ AND (Gerente = {dbSql.Con_Boolean(true)} OR Vendedor = {dbSql.Con_Boolean(true)}
             else
             {
                 int i = 0;
-                using (DbSql dbSql = new DbSql())
+                using (DbSql dbSql = new DbSql(Config))
                 {
                     while (i < 2)
                     {
