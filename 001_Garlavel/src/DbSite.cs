@@ -72,7 +72,7 @@ namespace Garlavel
                         foreach (DataRow row in ds.Tables["AttributeType"].Rows)
                         {
                             int escolha;
-                            Type t = null;
+                            Type t = typeof(System.Object);
                             DataRow[] dtTypes = row.GetChildRows("AttributeType_datatype");
                             if (dtTypes.Length > 0)
                             {
