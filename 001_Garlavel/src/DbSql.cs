@@ -987,7 +987,7 @@ namespace Garlavel
 
         /// <summary>
         /// Unlike FillResult, the table path here keeps the default timeout and swallows errors.
-        /// The supplied table is returned whether or not the load worked.
+        /// A failed load returns null.
         /// </summary>
         public DataTable Fill(string commandText, DataTable table = null)
         {
@@ -1007,6 +1007,7 @@ namespace Garlavel
                 catch (Exception e)
                 {
                     e.ToString();
+                    table = null;
                 }
                 finally
                 {
@@ -1216,7 +1217,8 @@ namespace Garlavel
                     // Access, @@identity only reports the last value generated on the same
                     // connection.
                     if (!IsConnectionOpen) { trouxe = true; OpenConnection(); }
-                    ExecuteNonQuery(sqlCommand);
+                    var resultadoGravacao = ExecuteNonQueryResult(sqlCommand);
+                    if (!resultadoGravacao.Sucesso) throw new InvalidOperationException(resultadoGravacao.Mensagem);
                     foreach (DbSqlField field in unique.Fields)
                     {
                         // Only auto-increment unique fields that had no value before the INSERT
@@ -1232,19 +1234,16 @@ namespace Garlavel
                             {
                                 // The complementary number is the unit block plus the new id. For
                                 // example, unit 2 and identity 37 give 2000037, written by a
-                                // second UPDATE on that row. Any exception in this block is
-                                // swallowed, so a failed save raises nothing.
+                                // second UPDATE on that row. A failed save raises an exception.
                                 complementarField.Value = GetContadorComplementar(Convert.ToInt32(field.Value));
                                 sqlCommand = string.Format("UPDATE {0} SET {1} = {2} WHERE {3} = {4}",
                                     row.TableName, complementarField.FieldName, complementarField.Value, field.FieldName, field.Value);
-                                ExecuteNonQuery(sqlCommand);
+                                var resultadoComplementar = ExecuteNonQueryResult(sqlCommand);
+                                if (!resultadoComplementar.Sucesso) throw new InvalidOperationException(resultadoComplementar.Mensagem);
                             }
 
                         }
                     }
-                }
-                catch (Exception)
-                {
                 }
                 finally
                 {
@@ -1643,7 +1642,7 @@ namespace Garlavel
             // {3}{4} puts the unit and 999999 side by side as text. For unit 1 the filter is
             // BETWEEN 1000000 AND 1999999, and a maximum of 1000041 gives 1000042.
             string sql = string.Format("SELECT MAX({0}.{1}) AS Proximo FROM {0} WHERE {1} BETWEEN {2} AND {3}{4}", tabela, campo,
-                DbSql.CONTADOR_COMPLEMENTAR, IdUnidadeAtual, DbSql.CONTADOR_COMPLEMENTAR - 1);
+                DbSql.CONTADOR_COMPLEMENTAR * IdUnidadeAtual, IdUnidadeAtual, DbSql.CONTADOR_COMPLEMENTAR - 1);
 
             Object per = this.ExecuteScalar(sql);
             if (per != null && per != System.DBNull.Value) Result = Convert.ToInt32(per) + 1;
@@ -1765,7 +1764,6 @@ namespace Garlavel
                         // settings for a linked one.
                         conx = tDefs.GetType().InvokeMember("Connect", BindingFlags.GetProperty, null, tDefs, null);
                         Result = conx.ToString();
-                        tDefs = DaoDB.GetType().InvokeMember("Close", BindingFlags.InvokeMethod, null, DaoDB, null);
                     }
                 }
                 catch (Exception)
@@ -1773,6 +1771,19 @@ namespace Garlavel
                 }
                 finally
                 {
+                    if (tDefs != null && Marshal.IsComObject(tDefs)) Marshal.ReleaseComObject(tDefs);
+                    if (DaoDB != null)
+                    {
+                        try
+                        {
+                            DaoDB.GetType().InvokeMember("Close", BindingFlags.InvokeMethod, null, DaoDB, null);
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        if (Marshal.IsComObject(DaoDB)) Marshal.ReleaseComObject(DaoDB);
+                    }
+                    if (obj != null && Marshal.IsComObject(obj)) Marshal.ReleaseComObject(obj);
                     obj = null;
                     DaoDB = null;
                     tDefs = null;
@@ -1786,13 +1797,6 @@ namespace Garlavel
         #endregion
 
         #region IDisposable Members
-        /// <summary>
-        /// The finalizer calls the same cleanup as Dispose.
-        /// </summary>
-        ~DbSql()
-        {
-            this.Dispose();
-        }
         /// <summary>
         /// Closes the connection and releases the cached schemas. It can run more than once,
         /// because both steps accept an already-empty state.
@@ -1883,8 +1887,8 @@ namespace Garlavel
         {
             if (inTransaction)
             {
-                // After Rollback the connection stays in its current state. Only the transaction
-                // is disposed.
+                // After Rollback the transaction is disposed, and the connection is closed only
+                // when Begin opened it.
                 inTransaction = false;
                 try
                 {
@@ -1898,6 +1902,8 @@ namespace Garlavel
                     this.fTransaction.Dispose();
                     this.fTransaction = null;
                 }
+                if (this.fOpenConnectionInTransaction)
+                    this.CloseConnection();
             }
         }
         #endregion
