@@ -46,7 +46,7 @@ namespace Garlavel
         {
             get
             {
-                return fCampos.FirstOrDefault(campo => campo.Nome == name);
+                return Campos.FirstOrDefault(campo => campo.Nome == name);
             }
         }
 
@@ -124,7 +124,7 @@ namespace Garlavel
             List<T> result = new List<T>();
             if (!String.IsNullOrEmpty(sort))
                 sort = " ORDER BY " + sort;
-            string Sql = string.Format("SELECT * FROM {0}{1}", typeof(T).Name, sort);
+            string Sql = string.Format("SELECT * FROM {0}{1}", Activator.CreateInstance<T>().GetNome(), sort);
             using (DataTable dt = dbSql.Fill(Sql))
             {
                 if (dt != null && dt.Rows.Count > 0)
@@ -154,7 +154,7 @@ namespace Garlavel
             List<T> result = new List<T>();
             if (string.IsNullOrEmpty(where))
 				where = "1 = 0";
-            string Sql = string.Format("SELECT * FROM {0} WHERE {1}", typeof(T).Name, where);
+            string Sql = string.Format("SELECT * FROM {0} WHERE {1}", Activator.CreateInstance<T>().GetNome(), where);
             using (DataTable dt = dbSql.Fill(Sql))
             {
                 if (dt != null && dt.Rows.Count > 0)
@@ -220,7 +220,11 @@ namespace Garlavel
         public static Exception Excluir<T>(DbSql dbSql, T registro) where T : DbTabelaDef
         {
             Exception erro = null;
-            string Sql = string.Format("DELETE FROM {0} WHERE {1} = {2}", registro.GetNome(), registro.fKeyInfo.Name, registro.fKeyInfo.GetValue(registro, null));
+            registro.atualizaCampos();
+            object chave = registro.fKeyInfo.GetValue(registro, null);
+            if (chave is string)
+                chave = "'" + ((string)chave).Replace("'", "''") + "'";
+            string Sql = string.Format("DELETE FROM {0} WHERE {1} = {2}", registro.GetNome(), registro.fKeyInfo.Name, chave);
             try
             {
                 dbSql.ExecuteNonQuery(Sql);
