@@ -165,8 +165,9 @@ namespace Garlavel
                 // dialogs in the same process.
                 if (MostrarImpressoraPDF)
                 {
-                    string path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(fHostInfo.DbArquivo), "GarlavelPDF.dll");
-                    if (!System.IO.File.Exists(path))
+                    string dbArquivo = fHostInfo.DbArquivo;
+                    string pasta = string.IsNullOrEmpty(dbArquivo) ? null : System.IO.Path.GetDirectoryName(dbArquivo);
+                    if (pasta == null || !System.IO.File.Exists(System.IO.Path.Combine(pasta, "GarlavelPDF.dll")))
                         MostrarImpressoraPDF = false;
                 }
                 
