@@ -45,9 +45,9 @@ namespace Garlavel
                 // SEPARA ULTIMA PUBLICAÇÃO
                 if(varsSeparados.Length > 2)
                 {
-                    // On a failed parse the out argument is set to DateTime.MinValue, which
-                    // replaces the date set to today above.
-                    System.DateTime.TryParseExact(varsSeparados[2], "dd/MM/yyyy", null, System.Globalization.DateTimeStyles.None, out UltimaData);
+                    // On a failed parse the date set to today above is kept.
+                    DateTime dataLida;
+                    if (System.DateTime.TryParseExact(varsSeparados[2], "dd/MM/yyyy", null, System.Globalization.DateTimeStyles.None, out dataLida)) { UltimaData = dataLida; }
                 }
             }
             else
