@@ -384,7 +384,7 @@ namespace Garlavel
                     (commandBars.ActiveMenuBar as RibbonBar).SystemButton.Style = fAtual.ButtonStyle;
 
                 commandBars.AllowFrameTransparency(false);
-                commandBars.EnableOffice2007Frame(!tema.Interno);
+                commandBars.EnableOffice2007Frame(!fAtual.Interno);
             }
             else 
             if (fCommandBars != null)
@@ -435,7 +435,7 @@ namespace Garlavel
                 MessageBox.Show(ex.ToString());
             }
 
-            return DialogResult.OK;
+            return DialogResult.Cancel;
         }
 
         /// <summary>
@@ -539,12 +539,15 @@ namespace Garlavel
 
         /// <summary>
         /// Only the first type branch that matches is applied, so the order of the checks decides
-        /// how a control that fits several types is styled. This reads fAtual directly, so SetTema
-        /// must have set a theme before tab controls, buttons or grids are restyled. Controls of
+        /// how a control that fits several types is styled. This reads fAtual directly, after
+        /// reading Atual so that the default theme is in place when SetTema hasn't run. Controls of
         /// other types are left unchanged.
         /// </summary>
         public static void UpdateControlLayout(Control control)
         {
+            if (Atual == null)
+                return;
+
             if (control is AxTabControl)
             {
                 AxTabControl tab = control as AxTabControl;
