@@ -431,6 +431,23 @@ namespace XtremeSuiteControls
 
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int index = 0;
+                    int count = m_aEventSinkHelpers.Count;
+                    while (index < count)
+                    {
+                        _DSliderEvents_SinkHelper helper = (_DSliderEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        index = (index + 1);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -580,6 +597,23 @@ namespace XtremeSuiteControls
 
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int index = 0;
+                    int count = m_aEventSinkHelpers.Count;
+                    while (index < count)
+                    {
+                        _DPopupControlEvents_SinkHelper helper = (_DPopupControlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        index = (index + 1);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
