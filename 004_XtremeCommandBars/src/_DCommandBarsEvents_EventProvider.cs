@@ -1514,13 +1514,28 @@ namespace XtremeCommandBars
         }
 
         /// <summary>
-        /// Tells the runtime to skip finalization of this object and does nothing else; releasing
-        /// sinks and the connection point happens only through the remove_ methods.
+        /// Unadvises every sink still in the list, releases the connection point, returns the
+        /// provider to its initial state and tells the runtime to skip finalization.
         /// </summary>
         public void Dispose()
         {
-            // Touches neither m_aEventSinkHelpers nor m_ConnectionPoint, so any subscriptions
-            // still in the list keep their Advise registrations after this call.
+            // Under the same lock as the add_ and remove_ methods, every remaining registration is
+            // undone and the connection point is released, as after a final removal.
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _DCommandBarsEvents_SinkHelper helper = (_DCommandBarsEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
