@@ -31,7 +31,7 @@ namespace Garlavel {
     /// <param name="info">Informações da propriedade</param>
     /// <returns>True caso possua</returns>
     public static bool IsDefined(PropertyInfo info) {
-      return Attribute.IsDefined(info, typeof(DbChaveCalculadaAttribute));
+      return Attribute.IsDefined(info, typeof(DbChaveAttribute));
     }
   }
 }
