@@ -208,7 +208,7 @@ namespace Garlavel
                     if (mestre != null)
                         CriptografiaUtil.Descriptografar(mestre.ToString());
 
-                    for (int i = 1; i <= 2; i++)
+                    for (int i = 1; i <= 2 && !ok; i++)
                     {
                         string query = string.Format(@"SELECT Codigo, Nome, Gerente, Vendedor, Senha FROM TABELA_FUN 
 WHERE (Senha = '{0}' OR (Senha + Senha_Auxiliar) = '{0}') 
@@ -233,7 +233,7 @@ AND (Gerente = {1} OR Vendedor = {1} OR Operador = {1} OR Administrativo = {1}) 
                                     usuario.Nome = data.Rows[0]["Nome"].ToString();
                                     usuario.Gerencia = data.Rows[0].Field<bool?>("Gerente").GetValueOrDefault();
                                     usuario.Vendedor = data.Rows[0].Field<bool?>("Vendedor").GetValueOrDefault();
-                                    usuario.Menos = i == 1 ? true : false;
+                                    usuario.Menos = i == 2 ? true : false;
                                     if (usuario.Menos == false)
                                     {
                                         usuario.Flag = senha.Length != data.Rows[0]["Senha"].ToString().Length ? true : false;
@@ -290,7 +290,7 @@ AND (Gerente = {1} OR Vendedor = {1} OR Operador = {1} OR Administrativo = {1}) 
                 else
                 {
                     int loop = 0;
-                    using (DbSql dbSql = new DbSql())
+                    using (DbSql dbSql = new DbSql(Config))
                     {
                         while (loop < 2)
                         {
