@@ -327,6 +327,8 @@ namespace Garlavel
 
             for (var i = 0; i < 5; i++)
             {
+                ex = null;
+
                 try
                 {
                     if (fConnection.State != ConnectionState.Open)
@@ -951,6 +953,7 @@ namespace Garlavel
             catch (Exception ex)
             {
                 ex.ToString();
+                table = null;
             }
             finally
             {
@@ -1148,7 +1151,12 @@ namespace Garlavel
                         OpenConnection();
                     }
 
-                    ExecuteNonQuery(commandText);
+                    var resultadoComando = ExecuteNonQueryResult(commandText);
+
+                    if (!resultadoComando.Sucesso)
+                    {
+                        throw new Exception(resultadoComando.Mensagem);
+                    }
 
                     foreach (DbSqlField field in uniquePrimaryKey.Fields)
                     {
@@ -1167,14 +1175,16 @@ namespace Garlavel
                                 {
                                     fieldComplementar.Value = GetContadorComplementar(Convert.ToInt32(field.Value));
                                     commandText = string.Format("UPDATE {0} SET {1} = {2} WHERE {3} = {4}", row.TableName, fieldComplementar.FieldName, fieldComplementar.Value, field.FieldName, field.Value);
-                                    ExecuteNonQuery(commandText);
+                                    resultadoComando = ExecuteNonQueryResult(commandText);
+
+                                    if (!resultadoComando.Sucesso)
+                                    {
+                                        throw new Exception(resultadoComando.Mensagem);
+                                    }
                                 }
                             }
                         }
                     }
-                }
-                catch (Exception ex)
-                {
                 }
                 finally
                 {
@@ -1606,7 +1616,7 @@ namespace Garlavel
         public int GetProximoID(string tabela, string campo, bool usaUN = false)
         {
             var result = usaUN ? (DbSql.CONTADOR_COMPLEMENTAR * this.IdUnidadeAtual) + 1 : 1;
-            string sql = string.Format("SELECT MAX({0}.{1}) AS Proximo FROM {0} WHERE {1} BETWEEN {2} AND {3}{4}", tabela, campo, DbSql.CONTADOR_COMPLEMENTAR, this.IdUnidadeAtual, 999999);
+            string sql = string.Format("SELECT MAX({0}.{1}) AS Proximo FROM {0} WHERE {1} BETWEEN {2} AND {3}{4}", tabela, campo, DbSql.CONTADOR_COMPLEMENTAR * this.IdUnidadeAtual, this.IdUnidadeAtual, 999999);
 
             var value = this.ExecuteScalar(sql);
 
@@ -1742,6 +1752,24 @@ namespace Garlavel
                 }
                 finally
                 {
+                    if (objDAO != null)
+                    {
+                        try
+                        {
+                            objDAO.GetType().InvokeMember("Close", BindingFlags.InvokeMethod, null, objDAO, null);
+                        }
+                        catch (Exception)
+                        {
+                        }
+
+                        Marshal.ReleaseComObject(objDAO);
+                    }
+
+                    if (objAccess != null)
+                    {
+                        Marshal.ReleaseComObject(objAccess);
+                    }
+
                     objAccess = null;
                     objDAO = null;
                     tableDefColl = null;
@@ -1751,11 +1779,6 @@ namespace Garlavel
             }
 
             return connectionString;
-        }
-
-        ~DbSql()
-        {
-            this.Dispose();
         }
 
         public void Dispose()
@@ -1848,6 +1871,11 @@ namespace Garlavel
                 {
                     fTransaction.Dispose();
                     fTransaction = null;
+                }
+
+                if (fOpenConnectionInTransaction)
+                {
+                    CloseConnection();
                 }
             }
         }
