@@ -46,7 +46,7 @@ namespace Garlavel
             {
                 foreach (string email in listaEmail)
                 {
-                    if (ValidaEmail(email))
+                    if (ValidaEmail(email.Trim()))
                     {
                         resultado += 1;
                     }
@@ -66,8 +66,10 @@ namespace Garlavel
         /// <remarks>Ex: (stringRetorno = stringUtil.semAcentos(stringTest); </remarks>
         /// <returns>Retorna o Texto Sem Acentos</returns>
         static Dictionary<string, string[]> regras;
+        static readonly object regrasTrava = new object();
         public static string SemAcentos(string texto)
         {
+            lock (regrasTrava)
             if (regras == null)
             {
                 regras = new Dictionary<string, string[]>();
@@ -137,7 +139,8 @@ namespace Garlavel
             //Verifica se todos os caracteres da string são numeros
             for (i = 0; i < 11; i++)
             {
-                numeros[i] = int.Parse(png[i].ToString());
+                if (!int.TryParse(png[i].ToString(), out numeros[i]))
+                    return false;
             }
             int soma = 0;
             // o for abaixo efetua aso calculos
@@ -249,7 +252,8 @@ namespace Garlavel
         /// <returns>Em Português o Mês por extenso. Ex: Janeiro, Fevereiro, Março</returns>
         public static string MesPorEstenso(string mes)
         {
-            return CultureInfo.CurrentCulture.TextInfo.ToTitleCase(new DateTime(DateTime.Today.Year, int.Parse(mes), 1).ToString("MMMM"));
+            CultureInfo culturaPt = new CultureInfo("pt-BR");
+            return culturaPt.TextInfo.ToTitleCase(new DateTime(DateTime.Today.Year, int.Parse(mes), 1).ToString("MMMM", culturaPt));
         }
 
         /// <summary>
@@ -290,13 +294,13 @@ namespace Garlavel
 
             texto = ExpressaoFoneticaAcentos(texto);
 
-            texto = SemAcentos(texto).Trim();
+            texto = texto.Trim();
             texto = texto.Replace("g", "j");
             texto = texto.Replace("j", "[gj]");
             texto = texto.Replace("n", "[nñm]");
 
             // trata o "CH" irá ficar um X
-            texto = texto.Replace("x", "[ch]");
+            texto = texto.Replace("x", "ch");
             texto = texto.Replace("ç", "c");
             texto = texto.Replace("k", "c");
 
@@ -338,7 +342,7 @@ namespace Garlavel
                 texto = string.Empty;
 
             texto = texto.ToLower();
-            if (texto.Length >= 2)
+            if (texto.Length >= 1)
                 texto = texto.Substring(0, 1).ToUpper() + texto.Substring(1, texto.Length - 1);
             return texto;
         }
