@@ -336,7 +336,24 @@ namespace XtremeSuiteControls
             }
         }
         public _DLabelEvents_EventProvider(object container) {m_ConnectionPointContainer = (IConnectionPointContainer) container;}
-        public void Dispose() {typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null); GC.SuppressFinalize(this);}
+        public void Dispose() {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _DLabelEvents_SinkHelper helper = (_DLabelEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null); GC.SuppressFinalize(this);
+        }
     }
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -893,7 +910,24 @@ namespace XtremeSuiteControls
             }
         }
         public _DTrayIconEvents_EventProvider(object container) {m_ConnectionPointContainer = (IConnectionPointContainer) container;}
-        public void Dispose() {typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null); GC.SuppressFinalize(this);}
+        public void Dispose() {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _DTrayIconEvents_SinkHelper helper = (_DTrayIconEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null); GC.SuppressFinalize(this);
+        }
     }
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]

@@ -1335,13 +1335,27 @@ namespace XtremeSuiteControls
 		}
 		
 		/// <summary>
-		/// Runs the Finalize cleanup directly, then tells the garbage collector to skip the
+		/// Runs the sink cleanup directly, then tells the garbage collector to skip the
 		/// finalizer for this instance, so the cleanup is not run a second time.
 		/// </summary>
 		public  void  Dispose()
 		{
-			// Finalize();
-			// This call comes after Finalize, so the finalizer stays registered if Finalize throws
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						_DTreeViewEvents_SinkHelper helper = (_DTreeViewEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			// This call comes after the cleanup, so the finalizer stays registered if the cleanup throws
 			// first.
 			System.GC.SuppressFinalize(this);
 		}

@@ -380,12 +380,26 @@ namespace XtremeCommandBars
             m_ConnectionPointContainer = (IConnectionPointContainer)objSource;
         }
         /// <summary>
-        /// Runs Finalize now, then SuppressFinalize stops the garbage collector from calling it a
-        /// second time for this instance.
+        /// Runs the sink cleanup now, then SuppressFinalize stops the garbage collector from calling a
+        /// finalizer for this instance.
         /// </summary>
         public void Dispose()
         {
-            // this.Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        IStatusBarEvents_SinkHelper helper = (IStatusBarEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }

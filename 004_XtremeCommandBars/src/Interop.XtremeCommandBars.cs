@@ -421,7 +421,21 @@ namespace XtremeCommandBars
 
 		public void Dispose()
 		{
-			// this.Finalize();
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						XtremeCommandBars.ITabWorkspaceEvents_SinkHelper helper = (XtremeCommandBars.ITabWorkspaceEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -553,7 +567,21 @@ namespace XtremeCommandBars
 
 		public void Dispose()
 		{
-			// this.Finalize();
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						XtremeCommandBars.ICommandBarGalleryItemsEvents_SinkHelper helper = (XtremeCommandBars.ICommandBarGalleryItemsEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -767,7 +795,21 @@ namespace XtremeCommandBars
 
 		public void Dispose()
 		{
-			// this.Finalize();
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						XtremeCommandBars.ITabToolBarEvents_SinkHelper helper = (XtremeCommandBars.ITabToolBarEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 

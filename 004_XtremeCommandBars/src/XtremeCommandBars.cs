@@ -365,12 +365,26 @@ namespace XtremeCommandBars
         public _DBackstageListBoxEvents_EventProvider(object container) => m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 
         /// <summary>
-        /// Runs the finalization logic directly, then SuppressFinalize stops the garbage collector
+        /// Runs the sink cleanup directly, then SuppressFinalize stops the garbage collector
         /// from running it a second time.
         /// </summary>
         public void Dispose()
         {
-            // Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _DBackstageListBoxEvents_SinkHelper helper = (_DBackstageListBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -715,7 +729,21 @@ namespace XtremeCommandBars
         /// </summary>
         public void Dispose()
         {
-            // Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        IKeyBindingsEvents_SinkHelper helper = (IKeyBindingsEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }

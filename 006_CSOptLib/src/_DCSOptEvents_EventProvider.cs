@@ -569,7 +569,21 @@ namespace CSOptLib
         /// </summary>
         public void Dispose()
         {
-            // this.Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _DCSOptEvents_SinkHelper helper = (_DCSOptEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             // Stops the garbage collector from running the finalizer again after the explicit call
             // above.
             System.GC.SuppressFinalize(this);

@@ -1160,13 +1160,27 @@ namespace SSDataWidgets_B
         #region IDisposable Members
 
         /// <summary>
-        /// Runs this class's Finalize teardown directly, then tells the garbage collector not to
+        /// Runs this class's sink teardown directly, then tells the garbage collector not to
         /// run the finalizer again for this object.
         /// </summary>
         public void Dispose() {
             // Called explicitly rather than left to the collector, so the teardown happens at the
             // moment Dispose is called.
-            // Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _DSSDBComboEvents_SinkHelper helper = (_DSSDBComboEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             // Without this call, the collector would later run the finalizer a second time on an
             // object that Dispose has already torn down.
             GC.SuppressFinalize(this);

@@ -1013,12 +1013,26 @@ namespace SSDataWidgets_B
 		}
 
 		/// <summary>
-		/// Runs the type's Finalize directly, then GC.SuppressFinalize keeps the garbage collector
+		/// Runs the type's sink cleanup directly, then GC.SuppressFinalize keeps the garbage collector
 		/// from running it a second time.
 		/// </summary>
 		public void Dispose()
 		{
-			// this.Finalize();
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						_DSSDBDropDownEvents_SinkHelper helper = (_DSSDBDropDownEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

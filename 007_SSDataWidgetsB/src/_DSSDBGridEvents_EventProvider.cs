@@ -2730,13 +2730,27 @@ namespace SSDataWidgets_B
       m_ConnectionPointContainer = (IConnectionPointContainer)container;
     }
     /// <summary>
-    /// Runs the class's Finalize cleanup directly, then tells the garbage collector not to run the
+    /// Runs the class's sink cleanup directly, then tells the garbage collector not to run the
     /// finalizer for this object again, so the cleanup happens once.
     /// </summary>
     public void Dispose()
     {
-      // Finalize();
-      // Called only after Finalize returns. If Finalize throws, the object stays registered for
+      lock (this)
+      {
+        if (m_ConnectionPoint != null)
+        {
+          int count = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < count; i++)
+          {
+            _DSSDBGridEvents_SinkHelper helper = (_DSSDBGridEvents_SinkHelper)m_aEventSinkHelpers[i];
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
+      // Called only after the cleanup returns. If the cleanup throws, the object stays registered for
       // finalization.
       GC.SuppressFinalize(this);
     }
