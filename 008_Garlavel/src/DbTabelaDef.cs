@@ -130,7 +130,7 @@ namespace Garlavel {
       if (!string.IsNullOrEmpty(sort)) {
         sort = " ORDER BY " + sort;
       }
-      string sql = string.Format("SELECT * FROM {0}{1}", typeof(T).Name, sort);
+      string sql = string.Format("SELECT * FROM {0}{1}", Activator.CreateInstance<T>().GetNome(), sort);
       using (DataTable results = dbSql.Fill(sql)) {
         if (results != null && results.Rows.Count > 0) {
           T item;
@@ -157,7 +157,7 @@ namespace Garlavel {
       if (string.IsNullOrEmpty(where)) {
         where = "1 = 0";
       }
-      string sql = string.Format("SELECT * FROM {0} WHERE {1}", typeof(T).Name, where);
+      string sql = string.Format("SELECT * FROM {0} WHERE {1}", Activator.CreateInstance<T>().GetNome(), where);
       using (DataTable results = dbSql.Fill(sql)) {
         if (results != null && results.Rows.Count > 0) {
           T item;
@@ -214,7 +214,11 @@ namespace Garlavel {
     public static Exception Excluir<T>(DbSql dbSql, T registro) where T : DbTabelaDef {
       Exception r = null;
       registro.atualizaCampos();
-      string sql = string.Format("DELETE FROM {0} WHERE {1} = {2}", registro.GetNome(), registro.fKeyInfo.Name, registro.fKeyInfo.GetValue(registro, null));
+      object chave = registro.fKeyInfo.GetValue(registro, null);
+      if (chave is string) {
+        chave = "'" + ((string)chave).Replace("'", "''") + "'";
+      }
+      string sql = string.Format("DELETE FROM {0} WHERE {1} = {2}", registro.GetNome(), registro.fKeyInfo.Name, chave);
       try {
         dbSql.ExecuteNonQuery(sql);
       }
