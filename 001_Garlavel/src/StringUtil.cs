@@ -43,7 +43,7 @@ namespace Garlavel
             if (emails.Length > 0)
             {
                 foreach (var email in emails)
-                    if (ValidaEmail(email))
+                    if (ValidaEmail(email.Trim()))
                         retorno++;
                     else
                     {
@@ -74,7 +74,8 @@ namespace Garlavel
 
             int[] numeros = new int[11];
             for (int i = 0; i < 11; i++)
-                numeros[i] = int.Parse(tempCpf[i].ToString());
+                if (!int.TryParse(tempCpf[i].ToString(), out numeros[i]))
+                    return false;
 
             int soma = 0;
             for (int i = 0; i < 9; i++)
@@ -148,6 +149,7 @@ namespace Garlavel
         #region ::. Métodos de Formatação .::
 
         private static Dictionary<string, string[]> regras = null;
+        private static readonly object regrasTrava = new object();
 
         #region RemoverAcentos
         /// <summary> 
@@ -157,6 +159,7 @@ namespace Garlavel
         /// <returns>Retorna o texto informado sem os acentos. Ex.: "coracao"</returns> 
         public static string SemAcentos(string texto)
         {
+            lock (regrasTrava)
             if (regras == null)
             {
                 regras = new Dictionary<string, string[]>();
@@ -205,10 +208,11 @@ namespace Garlavel
         /// </summary>
         public static string MesPorEstenso(string mes)
         {
-            System.Globalization.TextInfo ti = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
+            System.Globalization.CultureInfo culturaPt = new System.Globalization.CultureInfo("pt-BR");
+            System.Globalization.TextInfo ti = culturaPt.TextInfo;
             DateTime tempDate = DateTime.Today;
             tempDate = new DateTime(tempDate.Year, int.Parse(mes), 1);
-            return ti.ToTitleCase(tempDate.ToString("MMMM"));
+            return ti.ToTitleCase(tempDate.ToString("MMMM", culturaPt));
         }
 
         /// <summary>

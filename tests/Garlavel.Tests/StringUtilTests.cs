@@ -11,6 +11,7 @@ namespace Garlavel.Tests
         [InlineData("529.982.247-24", false)]
         [InlineData("111.111.111-11", false)]
         [InlineData("123.456.789-09", false)]
+        [InlineData("529.982.24a-25", false)]
         [InlineData("11.222.333/0001-81", true)]
         [InlineData("11.222.333/0001-80", false)]
         [InlineData("11.222.333/0001", false)]
@@ -22,6 +23,7 @@ namespace Garlavel.Tests
         [Theory]
         [InlineData("a@b.com;c.d@e.com.br,f_g@[10.0.0.1]", 3)]
         [InlineData("a@b.com,c@d", 0)]
+        [InlineData("a@b.com; c@d.com", 2)]
         [InlineData(null, 0)]
         public void ValidaListaEmail(string lista, int quantos)
         {
@@ -41,6 +43,7 @@ namespace Garlavel.Tests
             Assert.Equal("Coracao dagua P", StringUtil.SemAcentos("Coração d'água §"));
             Assert.Equal("Maria|A|", StringUtil.SomentePrimeiraMaiuscula("mARIA") + "|" + StringUtil.SomentePrimeiraMaiuscula("a") + "|" + StringUtil.SomentePrimeiraMaiuscula(null));
             Assert.Equal("Maria De Souza", StringUtil.PrimeirasMaiusculas("maria de souza"));
+            Assert.Equal("Março", StringUtil.MesPorEstenso("3"));
         }
 
         [Theory]
