@@ -1,5 +1,5 @@
 #!/usr/bin/python3
-# Stand-in for the mail server smtp.mailhost.example:587 that 008's SendMail uses: Debian's aiosmtpd on
+# Stand-in for the mail server smtp.mailhost.example:587 that Garlavel's SendMail uses: Debian's aiosmtpd on
 # 127.0.0.1:587, STARTTLS on a self-signed certificate made here and handed to Mono's store (cert-sync --user),
 # any login accepted, every message kept in the Maildir $GARLAVEL_MAILBOX (default /tmp/garlavel-mailbox, files in new/).
 import os, signal, ssl, subprocess
