@@ -12,7 +12,7 @@ namespace Garlavel
 {
     internal class AssemblyZip
     {
-        private static List<AssemblyZipInfo> Assembles = new List<AssemblyZipInfo>();
+        private static List<AssemblyZipInfo> Assemblies = new List<AssemblyZipInfo>();
 
         internal static byte[] Decompress(byte[] gzip)
         {
@@ -39,11 +39,11 @@ namespace Garlavel
             }
         }
 
-        private static void LoadResorses()
+        private static void LoadResources()
         {
             try
             {
-                LoadResorses(Assembly.GetExecutingAssembly());
+                LoadResources(Assembly.GetExecutingAssembly());
             }
             catch (Exception)
             {
@@ -51,7 +51,7 @@ namespace Garlavel
             }
         }
 
-        private static void LoadResorses(Assembly assembly)
+        private static void LoadResources(Assembly assembly)
         {
             String[] info = assembly.GetManifestResourceNames();
             for (int i = 0; i < info.Length; i++)
@@ -70,12 +70,12 @@ namespace Garlavel
                             {
                                 int start = 10; //início do nome do assembly
                                 int end = Array.FindIndex(b, start, f => f == 0); //Indica o fim do nome do assembly
-                                var SS = new byte[end - start];
-                                Array.Copy(b, 10, SS, 0, end - start); //Extrai o nome do assembly
-                                String nome = Encoding.Default.GetString(SS);      
-                                if (!Assembles.Exists(f => f.Nome == nome) )
+                                var bytesNome = new byte[end - start];
+                                Array.Copy(b, start, bytesNome, 0, end - start); //Extrai o nome do assembly
+                                String nome = Encoding.Default.GetString(bytesNome);      
+                                if (!Assemblies.Exists(f => f.Nome == nome) )
                                 {
-                                    Assembles.Add(new AssemblyZipInfo(nome, ref b));  
+                                    Assemblies.Add(new AssemblyZipInfo(nome, ref b));  
                                 }
                             }
                         }
@@ -86,9 +86,9 @@ namespace Garlavel
 
         public static Assembly Load(string nome)
         {
-            if (Assembles.Count == 0)
-                LoadResorses();
-            return Assembles
+            if (Assemblies.Count == 0)
+                LoadResources();
+            return Assemblies
                 .Where(item => item.Nome.ToLower() == nome.ToLower())
                 .Select(item => item.GetAssembly())
                 .FirstOrDefault();
