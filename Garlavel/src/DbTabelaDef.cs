@@ -216,7 +216,7 @@ namespace Garlavel {
       registro.atualizaCampos();
       object chave = registro.fKeyInfo.GetValue(registro, null);
       if (chave is string) {
-        chave = "'" + ((string)chave).Replace("'", "''") + "'";
+        chave = dbSql.getValue(chave, typeof(string));
       }
       string sql = string.Format("DELETE FROM {0} WHERE {1} = {2}", registro.GetNome(), registro.fKeyInfo.Name, chave);
       try {

@@ -1359,7 +1359,7 @@ namespace Garlavel
                 return string.Format("SELECT IDENT_CURRENT('{0}')", tableName);
         }
 
-        private string getValue(Object value, Type dataType)
+        internal string getValue(Object value, Type dataType)
         {
             // Nullable types are formatted as their underlying type.
             Type nullableType = Nullable.GetUnderlyingType(dataType);
