@@ -413,14 +413,14 @@ namespace Garlavel
         }
 
         /// <summary>
-        /// Valida uma HORA HH:MM. Hora;Minuto
+        /// Valida uma HORA HH:MM. Hora:Minuto
         /// </summary>
-        /// <param name="texto">Texto para Validar HH:MM Hora;Minutos</param>
+        /// <param name="texto">Texto para Validar HH:MM Hora:Minutos</param>
         /// <returns>Com válido ou Não</returns>
         public static bool ValidaHora_HHMM(string texto)
         {
             bool ret = false;
-            string[] hora = texto.Split(';');
+            string[] hora = texto.Split(':');
             if (hora.Length == 2)
             {
                 int h, m;
