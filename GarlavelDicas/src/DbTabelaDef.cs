@@ -222,8 +222,8 @@ namespace Garlavel
             Exception erro = null;
             registro.atualizaCampos();
             object chave = registro.fKeyInfo.GetValue(registro, null);
-            if (chave is string)
-                chave = dbSql.getValue(chave, typeof(string));
+            if (chave is string || chave is DateTime)
+                chave = dbSql.getValue(chave, chave.GetType());
             string Sql = string.Format("DELETE FROM {0} WHERE {1} = {2}", registro.GetNome(), registro.fKeyInfo.Name, chave);
             try
             {
