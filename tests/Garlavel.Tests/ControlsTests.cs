@@ -24,6 +24,12 @@ namespace Garlavel.Tests
             protected override void DefWndProc(ref Message m) { Colou |= m.Msg == 0x0302; base.DefWndProc(ref m); }
         }
 
+        class Data : DataEdit
+        {
+            // Como o Windows: a tecla aceita entra no lugar da seleção.
+            public void Digita(string texto) { foreach (char c in texto) { var e = new KeyPressEventArgs(c); OnKeyPress(e); if (!e.Handled) SelectedText = c.ToString(); } }
+        }
+
         class Filtro : FiltroPeriodo
         {
             public void Clica(string botao) => InvokeOnClick(Controls[botao], EventArgs.Empty);
@@ -44,6 +50,16 @@ namespace Garlavel.Tests
             var d = new DataEdit { Text = digitado };
             d.ForceValidade();
             Assert.Equal(esperado == "" ? "" : DateTime.Today.ToString(esperado), d.Text);
+        }
+
+        [Theory]
+        [InlineData("12032020")]
+        [InlineData("12/03/2020")]
+        public void DataEditPoeAsBarrasUmaVez(string digitado)
+        {
+            var d = new Data();
+            d.Digita(digitado);
+            Assert.Equal("12/03/2020", d.Text);
         }
 
         [Fact]

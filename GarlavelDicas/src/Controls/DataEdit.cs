@@ -105,13 +105,13 @@ namespace Garlavel.Controls
             // KeyPress runs before the typed character is inserted, so with "12" in the box,
             // typing 3 first turns the text into "12/" with the caret at the end, and the 3 lands
             // after it, giving "12/3"; the same happens at five characters for the second slash,
-            // and only for accepted printable keys.
-            if (Text.Length == 2 && !char.IsControl(e.KeyChar) && !Text.Contains('/') && !e.Handled)
+            // and only for accepted digits (a typed slash is the separator itself).
+            if (Text.Length == 2 && char.IsDigit(e.KeyChar) && !Text.Contains('/') && !e.Handled)
             {
                 Text = Text + "/";
                 Select(Text.Length, 0);
             }
-            else if (Text.Length == 5 && !char.IsControl(e.KeyChar) && this.Text.Count(f => f == '/') <= 1 && !e.Handled)
+            else if (Text.Length == 5 && char.IsDigit(e.KeyChar) && this.Text.Count(f => f == '/') <= 1 && !e.Handled)
             {
                 Text = Text + "/";
                 Select(Text.Length, 0);
