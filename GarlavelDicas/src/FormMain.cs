@@ -934,12 +934,12 @@ namespace Garlavel
         /// <summary>
         /// KeyPreview is on, so the form sees these keys before the focused control. Each key runs
         /// a menu command only when menuInfo currently shows that item as visible and enabled, so
-        /// shortcuts follow the state set by HabilitarInterface. Key 68 goes to the tip view (71),
-        /// 83 to the tree (70), and 73 prints (74).
+        /// shortcuts follow the state set by HabilitarInterface. Key 68 goes to the tip view (71)
+        /// unless it is typed in the search box, 83 to the tree (70), and 73 prints (74).
         /// </summary>
         private void FormMain_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 68) //Aba dados
+            if (e.KeyValue == 68 && ActiveControl != textoPesquisa) //Aba dados
             {
                 if (menuInfo.GetVisible(71) && menuInfo.GetEnabled(71))
                 {

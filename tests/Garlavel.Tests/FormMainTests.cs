@@ -257,6 +257,10 @@ namespace Garlavel.Tests
             Assert.Equal(LISTA, Estado());
             Tecla(Keys.I);
             Assert.Equal(LISTA, Estado());
+            f.ActiveControl = Campo<TextBox>("textoPesquisa");
+            Tecla(Keys.D); // um d digitado na pesquisa fica no texto
+            Assert.Equal(LISTA, Estado());
+            f.ActiveControl = Campo<Control>("treeLista");
             Tecla(Keys.D);
             Assert.Equal(DICA, Estado());
         }
