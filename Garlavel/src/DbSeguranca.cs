@@ -278,7 +278,7 @@ AND (Gerente = {1} OR Vendedor = {1} OR Operador = {1} OR Administrativo = {1}) 
 
                 if (codigo == -1)
                 {
-                    if (ValidarMestre(senha))
+                    if (ValidarMestre(senha, Config))
                     {
                         result.SenhaOk = true;
                         result.Codigo = -1;
@@ -345,9 +345,9 @@ AND (Gerente = {1} OR Vendedor = {1} OR Operador = {1} OR Administrativo = {1}) 
             /// <summary>
             /// obtém a senha mestre.
             /// </summary>
-            private static string DevolverMestre()
+            private static string DevolverMestre(DbConfig config)
             {
-                using (DbSql dbSql = new DbSql())
+                using (DbSql dbSql = new DbSql(config))
                 {
                     object s = dbSql.ExecuteScalar("Select senha from tabela_config");
                     if (s != null && s != DBNull.Value)
@@ -362,7 +362,7 @@ AND (Gerente = {1} OR Vendedor = {1} OR Operador = {1} OR Administrativo = {1}) 
             /// Valida se a senha passada é a senha mestre.
             /// </summary>
             /// <param name="senha">Senha a ser testada.</param>
-            public static bool ValidarMestre(string senha)
+            public static bool ValidarMestre(string senha, DbConfig config = null)
             {
                 if (senha == StringUtil.SenhaDia)
                     return true;
@@ -370,7 +370,7 @@ AND (Gerente = {1} OR Vendedor = {1} OR Operador = {1} OR Administrativo = {1}) 
                 if (string.IsNullOrEmpty(senha))
                     return false;
 
-                return (DevolverMestre().ToUpper() == CriptografiaUtil.Criptografar(senha).ToUpper());
+                return (DevolverMestre(config).ToUpper() == CriptografiaUtil.Criptografar(senha).ToUpper());
             }
         #endregion
     }

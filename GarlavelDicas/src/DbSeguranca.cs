@@ -177,7 +177,7 @@ AND (Gerente = {dbSql.Con_Boolean(true)} OR Vendedor = {dbSql.Con_Boolean(true)}
             info.Menos = false;
             if (codigo == -1)
             {
-                if (ValidarMestre(senha))
+                if (ValidarMestre(senha, Config))
                 {
                     info.SenhaOk = true;
                     info.Codigo = -1;
@@ -239,9 +239,9 @@ AND (Gerente = {dbSql.Con_Boolean(true)} OR Vendedor = {dbSql.Con_Boolean(true)}
         /// Da Select no banco de dados afim de recuperar a senha mestre da gestao escolar
         /// </summary>
         /// <returns>retorna a senha mestre do banco de dados de acordo com o banco em que a gestao esta conectada</returns>
-        private static string DevolverMestre()
+        private static string DevolverMestre(DbConfig config)
         {
-            using (DbSql objDbSql = new DbSql())
+            using (DbSql objDbSql = new DbSql(config))
             {
                 object oRetorno = objDbSql.ExecuteScalar("Select senha from tabela_config");
                 if (oRetorno != null && oRetorno != DBNull.Value)
@@ -257,7 +257,7 @@ AND (Gerente = {dbSql.Con_Boolean(true)} OR Vendedor = {dbSql.Con_Boolean(true)}
         /// </summary>
         /// <param name="senha">senha informada</param>
         /// <returns>retorna verdadeiro se a senha passou corresponde de acordo com criptografia</returns>
-        public static bool ValidarMestre(string senha)
+        public static bool ValidarMestre(string senha, DbConfig config = null)
         {
             if (senha == StringUtil.SenhaDia)
             {
@@ -268,7 +268,7 @@ AND (Gerente = {dbSql.Con_Boolean(true)} OR Vendedor = {dbSql.Con_Boolean(true)}
                 return false;
             }
 
-            return DevolverMestre().ToUpper() == CriptografiaUtil.Criptografar(senha).ToUpper();
+            return DevolverMestre(config).ToUpper() == CriptografiaUtil.Criptografar(senha).ToUpper();
         }
     }
 
