@@ -90,34 +90,34 @@ namespace Garlavel
 
             // Create mail message
             MailMessage message = new MailMessage();
-            message.From = new MailAddress(From);
-
-
-            //Verifica se a lista de e-mail está no formato válido
-            if (Recipient == null)
-                Recipient = string.Empty;
-            string[] listaEmail = Recipient.Split(new char[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries);
-            foreach (string email in listaEmail)
-            {
-                message.To.Add(email);
-            }
-            message.IsBodyHtml = AsHTML;
-            message.Body = Message;
-            message.Subject = Subject;
-
-            //Verifica se existe anexos
-            if (!string.IsNullOrEmpty(Attachment))
-            {
-                string[] listaAnexo = Attachment.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
-                foreach (string item in listaAnexo)
-                {
-                    message.Attachments.Add(new Attachment(item));
-                }
-            }
-
             string erro = "";
             try
             {
+                message.From = new MailAddress(From);
+
+
+                //Verifica se a lista de e-mail está no formato válido
+                if (Recipient == null)
+                    Recipient = string.Empty;
+                string[] listaEmail = Recipient.Split(new char[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries);
+                foreach (string email in listaEmail)
+                {
+                    message.To.Add(email);
+                }
+                message.IsBodyHtml = AsHTML;
+                message.Body = Message;
+                message.Subject = Subject;
+
+                //Verifica se existe anexos
+                if (!string.IsNullOrEmpty(Attachment))
+                {
+                    string[] listaAnexo = Attachment.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                    foreach (string item in listaAnexo)
+                    {
+                        message.Attachments.Add(new Attachment(item));
+                    }
+                }
+
                 client.EnableSsl = true;
                 client.Send(message);
             }

@@ -71,10 +71,12 @@ namespace Garlavel.Tests
             Assert.True(m.AsHTML);
         }
 
-        [Fact]
-        public void ServidorInalcancavelDevolveErro()
+        [Theory]
+        [InlineData("SMTPPort:1")] // servidor inalcançável
+        [InlineData("Attachment:/tmp/garlavel-anexo-que-nao-existe.txt")]
+        public void FalhaNoEnvioDevolveErro(string propriedade)
         {
-            var m = Mailer("SMTPPort:1", "Recipient:a@mailhost.example", "Subject:x");
+            var m = Mailer(propriedade, "Recipient:a@mailhost.example", "Subject:x");
             Assert.Equal("Erro", Fechando(() => m.Executar("Send"), out string caixa));
             Assert.Equal("Garlavel", caixa);
         }
