@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Net;
 using System.Net.Mail;
-using System.Security.Authentication;
 
 namespace Garlavel
 {
@@ -120,19 +119,6 @@ namespace Garlavel
 
                 client.EnableSsl = true;
                 client.Send(message);
-            }
-            catch (AuthenticationException)
-            {
-                try
-                {
-                    client.EnableSsl = false;
-                    client.Send(message);
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(string.Format("Não foi possível enviar o e-mail\nErro:{0}", ex.ToString()), "Garlavel", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    erro = "Erro";
-                }
             }
             catch (Exception ex)
             {
