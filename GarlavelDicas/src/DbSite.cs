@@ -8,7 +8,7 @@ namespace Garlavel
 {
     public class DbSite
     {
-        private const string URL = "http://www.vendor.example/{0}?COMANDO={1}&CS={2}";
+        private const string URL = "https://www.vendor.example/{0}?COMANDO={1}&CS={2}";
         private const string CRIPTOGRAFIA_CHAVE = "<CHAVE_CRIPTOGRAFIA>";
         private const string ARQUIVO_ASP_PADRAO = "Garlavel9ws.asp";
 
