@@ -33,7 +33,7 @@ namespace XtremeCommandBars
         }
         public void Dispose()
         {
-            // Runs Finalize now, then stops the garbage collector from calling it a second time.
+            // No event here advises a sink, so there is nothing to release; the finalizer is skipped.
             // this.Finalize();
             GC.SuppressFinalize(this);
         }
